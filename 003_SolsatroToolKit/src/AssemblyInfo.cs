@@ -1,0 +1,12 @@
+#region Using Directives
+
+using System.Reflection;
+using System.Security.Permissions;
+
+#endregion Using Directives
+
+// General Information about an assembly is controlled through the following 
+// set of attributes. Change these attribute values to modify the information
+// associated with an assembly.
+
+[assembly: AssemblyVersion("1.0.0.0")]

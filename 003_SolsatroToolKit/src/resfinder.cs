@@ -1,0 +1,10 @@
+using System.Data.Common;
+using System.Data.SqlClient;
+using System.ServiceModel;
+using System.Windows.Forms;
+using System.Xml.Serialization;
+
+/// <summary>
+/// Classe para resgatar imagens embutidas no bmp.
+/// </summary>
+internal class resfinder{}
