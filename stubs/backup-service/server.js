@@ -86,7 +86,10 @@ const fault = text => envelope(`<s:Fault><faultcode>s:Client</faultcode><faultst
 function answer(request) {
   const env = parser.parse(request).Envelope || {};
   const op = Object.keys(env.Body || {})[0];
-  const cred = (env.Header || {}).Credenciais || {};
+  // Mono's WCF client writes this header with the DataContractSerializer, as its fields
+  // (usuarioField, senhaField); .NET writes the properties (usuario, senha). Both are read.
+  const cred = {};
+  Object.entries((env.Header || {}).Credenciais || {}).forEach(([k, v]) => { cred[k.replace(/Field$/, '')] = v; });
   if (!data.credenciais.some(c => Object.keys(c).every(k => cred[k] === c[k]))) return [500, fault('Credenciais inválidas.')];
   if (!OPS[op]) return [500, fault(`Operação não suportada: ${op}`)];
   const p = typeof env.Body[op] === 'object' ? env.Body[op] : {};
