@@ -109,7 +109,7 @@ http.createServer((req, res) => {
       [status, xmlText] = [500, fault(e.message)];
     }
     console.log(`${new Date().toISOString()} ${status} ${(body.match(/<(?:\w+:)?Body[^>]*>\s*<(?:\w+:)?(\w+)/) || [])[1]}`);
-    res.writeHead(status, { 'Content-Type': 'text/xml; charset=utf-8' });
+    res.writeHead(status, { 'Content-Type': 'text/xml; charset=utf-8', 'Content-Length': Buffer.byteLength(xmlText) });
     res.end(xmlText);
   });
 }).listen(port, '127.0.0.1', () => console.log(`backup-service stand-in on http://127.0.0.1:${port}/`));
