@@ -3,9 +3,7 @@ using BackupOnline.WSBackupOnline;
 using Amazon.S3;
 using Amazon.S3.Model;
 using Amazon;
-using BackupOnline.BancodeDados;
 using System.Management;
-using BackupOnline.Properties;
 
 namespace BackupOnline
 {

@@ -8,7 +8,6 @@ using System.Net;
 using System.Threading;
 using System.Windows.Forms;
 using BackupOnline.WSBackupOnline;
-using BackupOnline.BancodeDados;
 using BackupOnline.Geral;
 
 namespace BackupOnline
