@@ -1432,6 +1432,9 @@ namespace BackupOnline.WSBackupOnline {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/", TypeName="Credenciais")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
+    // Mono writes message headers with the DataContractSerializer even under XmlSerializerFormat;
+    // this contract gives the header the same form as the XmlSerializer does.
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
     public class Credenciais : object, System.ComponentModel.INotifyPropertyChanged {
         
         private string usuarioField;
@@ -1440,6 +1443,7 @@ namespace BackupOnline.WSBackupOnline {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
         public string usuario {
             get {
                 return this.usuarioField;
@@ -1452,6 +1456,7 @@ namespace BackupOnline.WSBackupOnline {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        [System.Runtime.Serialization.DataMemberAttribute(Order=1)]
         public string senha {
             get {
                 return this.senhaField;
