@@ -254,7 +254,7 @@ namespace BackupOnline.Geral
         public DTOLogSistema IniciarLogSistema(DTOLogBackup dtoLogGerado, int idSistema) {
             DTOLogSistema dtoLogSistema = new DTOLogSistema();
             dtoLogSistema = oRNLogSistema.CarregarDados(dtoLogSistema);
-            dtoLogSistema.status = StatusLog.Execucao;
+            dtoLogSistema.status = StatusLog.REALIZANDO;
             dtoLogSistema.FKLogGerado = dtoLogGerado.pk_padrao;
             dtoLogSistema.DataHoraInicio = DateTime.Now;
             dtoLogSistema.CodSistema = idSistema;
@@ -274,7 +274,7 @@ namespace BackupOnline.Geral
         public DTOLogArquivo IniciarLogArquivo(DTOLogSistema dtoLogSistema, string arquivo, string path) {
             DTOLogArquivo dtoLogArquivo = new DTOLogArquivo();
             dtoLogArquivo = oRNLogArquivo.CarregarDados(dtoLogArquivo);
-            dtoLogArquivo.status = StatusLog.Execucao;
+            dtoLogArquivo.status = StatusLog.REALIZANDO;
             dtoLogArquivo.FKSistema = dtoLogSistema.pk_padrao;
             dtoLogArquivo.DataHoraInicio = DateTime.Now;
             dtoLogArquivo.NomeArquivo = arquivo;
@@ -284,9 +284,9 @@ namespace BackupOnline.Geral
             return dtoLogArquivo;
         }
 
-        public void FinalizarLogArquivo(DTOLogArquivo dtoLogArquivo, string hash, Int64 bytesEnviados, string MSGErro = "", StatusLog status = StatusLog.Execucao) {
+        public void FinalizarLogArquivo(DTOLogArquivo dtoLogArquivo, string hash, Int64 bytesEnviados, string MSGErro = "", StatusLog status = StatusLog.REALIZANDO) {
             dtoLogArquivo.DataHoraFim = DateTime.Now;
-            dtoLogArquivo.status = status == StatusLog.Execucao ? dtoLogArquivo.Hash == hash ? StatusLog.OK : StatusLog.UploadNOK : status;
+            dtoLogArquivo.status = status == StatusLog.REALIZANDO ? dtoLogArquivo.Hash == hash ? StatusLog.SUCESSO : StatusLog.ARQUIVOENVIADOINCOMPLETO : status;
             dtoLogArquivo.logErro = MSGErro;
             dtoLogArquivo.Tamanho = bytesEnviados;
             oRNLogArquivo.GravarDados(dtoLogArquivo);

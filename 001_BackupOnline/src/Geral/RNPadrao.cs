@@ -28,7 +28,7 @@ namespace BackupOnline.Geral {
             if (dtoSistemaArquivo == null || string.IsNullOrEmpty(dtoSistemaArquivo.pk_padrao)) {
                 dtoSistemaArquivo = new T();
                 dtoSistemaArquivo.pk_padrao = Util.gerarPK_Padrao();
-                dtoSistemaArquivo.status = StatusLog.Inicio;
+                dtoSistemaArquivo.status = StatusLog.NAOINICIADO;
                 dtoSistemaArquivo.DataHoraInicio = DateTime.Now;
                 dtoSistemaArquivo.logErro = string.Empty;
                 CarregarDadosPadroes(dtoSistemaArquivo);
