@@ -20,7 +20,7 @@ namespace Solsatro.ToolKit.Funcoes
         #region inserir Linhas
         public void converterRTF(string rtf, iTextSharp.text.Document doc)
         {
-            List<iTextSharp.text.Color> CoresSeparadas = new List<iTextSharp.text.Color>();
+            List<iTextSharp.text.BaseColor> CoresSeparadas = new List<iTextSharp.text.BaseColor>();
             List<string> FontesSeparadas = new List<string>();
 
             // Only this exact generator group and header are stripped; any other header text stays
@@ -85,12 +85,12 @@ namespace Solsatro.ToolKit.Funcoes
          * @param valor: String que contem todas a linha do campo texto
          * retorn a lista inserida totalmente limpa.
          * ***/
-        private List<iTextSharp.text.Color> separarCores(string texto)
+        private List<iTextSharp.text.BaseColor> separarCores(string texto)
         {
-            List<iTextSharp.text.Color> listaTemporaria = new List<iTextSharp.text.Color>();
+            List<iTextSharp.text.BaseColor> listaTemporaria = new List<iTextSharp.text.BaseColor>();
             // Index 0 is black because \cf indexes are 1-based into the color table, so \cf1 lands
             // on the first parsed entry.
-            listaTemporaria.Add(iTextSharp.text.Color.BLACK);
+            listaTemporaria.Add(iTextSharp.text.BaseColor.Black);
             //pegar só o que tem a colortbl 
 
             int indInicialFont = texto.IndexOf(@"{\colortbl ;");
@@ -113,7 +113,7 @@ namespace Solsatro.ToolKit.Funcoes
                         int Red = Convert.ToInt32(Fonte_separada_Barra[1].Substring(3, Fonte_separada_Barra[1].Length - 3));
                         int Blue = Convert.ToInt32(Fonte_separada_Barra[2].Substring(5, Fonte_separada_Barra[2].Length - 5));
                         int Green = Convert.ToInt32(Fonte_separada_Barra[3].Substring(4, Fonte_separada_Barra[3].Length - 4));
-                        iTextSharp.text.Color cor = new iTextSharp.text.Color(Red, Blue, Green);
+                        iTextSharp.text.BaseColor cor = new iTextSharp.text.BaseColor(Red, Blue, Green);
                         listaTemporaria.Add(cor);
                     }
                 }
@@ -147,7 +147,7 @@ namespace Solsatro.ToolKit.Funcoes
         }
 
 
-        private void inserirLinhas(string rtf, List<iTextSharp.text.Color> cores, List<string> fontes, iTextSharp.text.Document doc)
+        private void inserirLinhas(string rtf, List<iTextSharp.text.BaseColor> cores, List<string> fontes, iTextSharp.text.Document doc)
         {
             #region Variaveis
             // Alignment and indent carry over from one paragraph to the next, because RTF keeps
@@ -156,7 +156,7 @@ namespace Solsatro.ToolKit.Funcoes
             float indent = 0f;
             iTextSharp.text.Font fonteDescricao = new iTextSharp.text.Font();
             fonteDescricao.SetFamily("Arial");
-            fonteDescricao.Color = iTextSharp.text.Color.BLACK;
+            fonteDescricao.Color = iTextSharp.text.BaseColor.Black;
             fonteDescricao.Size = 12f;
             //Variavel usa no caso de ser um mesmo paragrafo
 
@@ -165,7 +165,7 @@ namespace Solsatro.ToolKit.Funcoes
 
             string familiatemp;
             float tamanhtemp;
-            iTextSharp.text.Color colortemp;
+            iTextSharp.text.BaseColor colortemp;
             float novoMultipliedLeading = 1;
             //Tratamento para inserir espaça porem apenas quando não é uma marcação nova
             bool naoInserirEspaco = false;
@@ -195,7 +195,7 @@ namespace Solsatro.ToolKit.Funcoes
                 else if (linhas[i].Equals(""))//Caso seja uma quebra sem conteúdo mas com formatação de paragráfo
                 {
                     //foi colocado espaço pois as vezes havia um comportamento estranho em paragrafos separados apenas por uma quebra, acontecia do segundo paragrafo ser inserido na mesma linha da primeira
-                    p.Add(" ");
+                    p.Add(new Chunk(" "));
                     doc.Add(p);
                 }
                 else
@@ -274,7 +274,7 @@ namespace Solsatro.ToolKit.Funcoes
                     }
 
                     //Caso não tenha palavra, inserir espaço para não perder entrelinha
-                    if (palavrasInseridas == 0) p.Add(" ");
+                    if (palavrasInseridas == 0) p.Add(new Chunk(" "));
 
                     //Inserir todos as linhas em um itemComMarcador
                     if (possuiMarcador)
@@ -285,8 +285,9 @@ namespace Solsatro.ToolKit.Funcoes
                     }
                     doc.Add(p);
                     // Leading also carries over, but only from text paragraphs, not from image or
-                    // empty lines.
-                    novoMultipliedLeading = p.MultipliedLeading;
+                    // empty lines, nor from a bullet item, whose paragraph is made anew with none
+                    // (a zero leading would print the next paragraph over the item).
+                    if (!possuiMarcador) novoMultipliedLeading = p.MultipliedLeading;
                 }
             }
             //Nova variavel para inserir o espaço já que o RichTextBox elimina o último
@@ -295,11 +296,11 @@ namespace Solsatro.ToolKit.Funcoes
             // drops.
             pTemp.SpacingAfter = 5f;
             pTemp.SetAlignment("Left");
-            pTemp.Add(" ");
+            pTemp.Add(new Chunk(" "));
             doc.Add(pTemp);
 
         }
-        private bool formatacao(iTextSharp.text.Font fonteDescricao, string linha, List<iTextSharp.text.Color> cores, List<string> fontes, iTextSharp.text.Paragraph p, bool temMarcador)
+        private bool formatacao(iTextSharp.text.Font fonteDescricao, string linha, List<iTextSharp.text.BaseColor> cores, List<string> fontes, iTextSharp.text.Paragraph p, bool temMarcador)
         {
             //para ver se ocorre alguma fomatação
             Boolean flagVerificador = false;
@@ -572,11 +573,13 @@ namespace Solsatro.ToolKit.Funcoes
             rtb.carregarRTF(ms, RichTextBoxStreamType.RichText);
             //converte a imagem para ser importada pelo itext
             System.Drawing.Image imagemRTB = rtb.criarImagem();
-            iTextSharp.text.Image imagemItext = iTextSharp.text.Image.GetInstance(imagemRTB, ImageFormat.Jpeg);
+            MemoryStream msImagem = new MemoryStream();
+            imagemRTB.Save(msImagem, ImageFormat.Jpeg);
+            iTextSharp.text.Image imagemItext = iTextSharp.text.Image.GetInstance(msImagem.ToArray());
 
             return imagemItext;
         }
-        private void inserirImagem(string rtf, iTextSharp.text.Paragraph p, iTextSharp.text.Document doc, iTextSharp.text.Font fonteDescricao, List<iTextSharp.text.Color> cores, List<string> fontes, bool temMarcador)
+        private void inserirImagem(string rtf, iTextSharp.text.Paragraph p, iTextSharp.text.Document doc, iTextSharp.text.Font fonteDescricao, List<iTextSharp.text.BaseColor> cores, List<string> fontes, bool temMarcador)
         {   
             //inserir a imagem
             p = new iTextSharp.text.Paragraph();
@@ -601,27 +604,33 @@ namespace Solsatro.ToolKit.Funcoes
             p.Add(img);                          
             p.SpacingAfter = 5;
             
-            if(doc.listeners.Count > 0)
+            //caso seja necessário pula a pagina antes de inserir a imagem
+            PosicaoNaPagina posicao = new PosicaoNaPagina();
+            doc.Add(posicao);
+            // When the image would pass the bottom margin, a new page is started so the
+            // image is not split or pushed awkwardly.
+            if (posicao.Altura < posicao.Topo && (posicao.Altura - img.Height) < posicao.Base)
             {
-                if(doc.listeners[0].GetType().Equals(typeof(iTextSharp.text.pdf.PdfDocument)))
-                {
-                    //caso seja necessário pula a pagina antes de inserir a imagem
-                    iTextSharp.text.pdf.PdfDocument htmlListenner = (iTextSharp.text.pdf.PdfDocument)doc.listeners[0];       
-                    // When the image would pass the bottom margin, a new page is started so the
-                    // image is not split or pushed awkwardly.
-                    if ((htmlListenner.currentHeight + htmlListenner.line.Height + htmlListenner.leading + img.Height) > (htmlListenner.IndentTop - htmlListenner.IndentBottom))
-                    {
-                        doc.NewPage();
-                    }    
-                }
+                doc.NewPage();
             }
-
-            
 
             doc.Add(p);
             //Verifica se existe alinhamento final na imagem
             string novaSS = rtf.Substring(rtf.IndexOf("}"), rtf.Length - rtf.IndexOf("}"));
             this.formatacao(fonteDescricao, novaS, cores, fontes, p, temMarcador);
+        }
+        // O PdfDocument desenha esta marca onde o texto está na página, entre a margem de baixo e
+        // a de cima; sem PdfDocument ela não é desenhada e fica tudo em zero.
+        private class PosicaoNaPagina : iTextSharp.text.pdf.draw.VerticalPositionMark
+        {
+            public float Altura, Base, Topo;
+
+            public override void Draw(PdfContentByte canvas, float llx, float lly, float urx, float ury, float y)
+            {
+                Altura = y;
+                Base = lly;
+                Topo = ury;
+            }
         }
         #endregion
 

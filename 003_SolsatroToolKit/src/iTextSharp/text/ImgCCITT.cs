@@ -2,7 +2,6 @@ using System;
 using System.util;
 using iTextSharp.text.pdf;
 using iTextSharp.text.pdf.codec;
-using iTextSharp.text.error_messages;
 
 namespace iTextSharp.text {
     /// <summary>
@@ -43,7 +42,7 @@ namespace iTextSharp.text {
                 throw new BadElementException("The CCITT compression type must be CCITTG4, CCITTG3_1D or CCITTG3_2D");
             // The reversal is applied to the passed array before it is kept as rawData.
             if (reverseBits)
-                TIFFFaxDecoder.ReverseBits(data);
+                TiffFaxDecoder.ReverseBits(data);
             this.type = Element.IMGRAW;
             this.scaledHeight = height;
             // Top and Right come from the scaled size, so the image rectangle spans from zero to

@@ -1,7 +1,6 @@
 using System.IO;
 using System.util;
 using System.util.collections;
-using iTextSharp.text.error_messages;
 
 namespace iTextSharp.text.pdf.codec.wmf
 {
@@ -71,7 +70,7 @@ namespace iTextSharp.text.pdf.codec.wmf
             }
         }
 
-        public Color ReadColor()
+        public BaseColor ReadColor()
         {
             int red = ReadByte();
             int green = ReadByte();
@@ -79,7 +78,7 @@ namespace iTextSharp.text.pdf.codec.wmf
             // The fourth byte of a stored colour is read only to advance the stream and is
             // discarded.
             ReadByte();
-            return new Color(red, green, blue);
+            return new BaseColor(red, green, blue);
         }
     }
 }
