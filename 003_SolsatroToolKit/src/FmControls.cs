@@ -48,8 +48,7 @@ namespace Solsatro.ToolKit
         public reflectsFlowLayoutPanel()
         {
             this.DoubleBuffered = true;
-            this.BottomToTop = false;
-            this.LeftToRight = true;
+            this.FlowDirection = FlowDirection.LeftToRight;
         }
 
         protected override void OnPaint(PaintEventArgs e)

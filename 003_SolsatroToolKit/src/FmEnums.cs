@@ -95,6 +95,10 @@ namespace Solsatro.ToolKit
 
     public delegate void ImageListPanelEventHandler(object sender, ImageListPanelEventArgs e);
 
+    public class ImageListPanelEventArgs : EventArgs
+    {
+    }
+
     /// <summary>
     /// A delegate handed to native hook code must stay referenced, or the garbage collector may
     /// free it while the hook is still installed.

@@ -4,7 +4,10 @@ using System.ServiceModel;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 
+namespace Solsatro.ToolKit
+{
 /// <summary>
 /// Classe para resgatar imagens embutidas no bmp.
 /// </summary>
 internal class resfinder{}
+}

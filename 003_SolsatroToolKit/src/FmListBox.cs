@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace Solsatro.ToolKit
+{
+    public class FmListBox : ListBox
+    {
+    }
+}

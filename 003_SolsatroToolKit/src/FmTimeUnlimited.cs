@@ -1,0 +1,6 @@
+namespace Solsatro.ToolKit
+{
+    public class FmTimeUnlimited : FmMaskedTextBox
+    {
+    }
+}
