@@ -20,11 +20,12 @@ namespace Solsatro.ToolKit
             // as such, so the designer does not write it out.
             this.BackColor = Color.Transparent;
             tm = new System.Windows.Forms.Timer();
-            // While ToolTipShowedOnFocus is set, the tooltip is shown again every 2 seconds after
-            // the timer is started. In this class nothing starts or stops the timer, so it never
-            // ticks unless code elsewhere starts it.
+            // While ToolTipShowedOnFocus is set, the tooltip is shown again every 2 seconds while
+            // the button has focus.
             tm.Interval = 2000;
             tm.Tick += new EventHandler(tm_Tick);
+            this.GotFocus += delegate { tm.Start(); };
+            this.LostFocus += delegate { tm.Stop(); Dica.Hide(this); };
 
         }
 

@@ -282,13 +282,12 @@ namespace Solsatro.ToolKit
         {
             get
             {
-                // Clearing the mask for a moment makes Text come back without literals or prompts:
-                // "12.345" under mask "00.000" gives "12345". The mask is then put back, so this
-                // getter has a side effect and raises the control's change events.
-                string m = this.Mask;
-                this.Mask = "";
+                // Text read without literals or prompts: "12.345" under mask "00.000" gives
+                // "12345". (Clearing the mask for the read loses the text under Mono.)
+                MaskFormat f = this.TextMaskFormat;
+                this.TextMaskFormat = MaskFormat.ExcludePromptAndLiterals;
                 string retorno = this.Text;
-                this.Mask = m;
+                this.TextMaskFormat = f;
                 return retorno;
             }
             set

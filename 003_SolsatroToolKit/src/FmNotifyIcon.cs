@@ -25,6 +25,7 @@ namespace Solsatro.ToolKit
             // NotifyIcon.Text throws ArgumentException when longer than 63 characters.
             notifyIcon.Text = texto;            
             notifyIcon.Icon = icone;                                 
+            notifyIcon.Visible = true;
         }
         #endregion
     }
