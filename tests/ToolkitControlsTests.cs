@@ -1,0 +1,134 @@
+using System.Windows.Forms;
+using Solsatro.ToolKit;
+using Xunit;
+
+namespace BackupOnline.Tests
+{
+    public class ToolkitControlsTests
+    {
+        [Fact]
+        public void FmMaskedType_CpfDigitado_FormataEPassaAoProximo()
+        {
+            FmMaskedType cpf = new FmMaskedType { TypeMask = Formato.CPF, ValidarLostFocus = true };
+            TextBox proximo = new TextBox();
+            using (FormHost host = new FormHost(cpf, proximo))
+            {
+                host.Answer(DialogResult.OK);
+                host.Type(cpf, "52998224725");
+                Assert.Equal("529.982.247-25", cpf.Text);
+                Assert.Equal("52998224725", cpf.Value);
+                Assert.True(proximo.Focused);
+                Assert.Equal(0, host.Dialogs);
+            }
+        }
+
+        [Fact]
+        public void FmMaskedType_Invalido_AvisaEVoltaAoCampo()
+        {
+            FmMaskedType cnpj = new FmMaskedType { TypeMask = Formato.CNPJ, ValidarLostFocus = true };
+            using (FormHost host = new FormHost(cnpj, new TextBox()))
+            {
+                host.Answer(DialogResult.OK);
+                host.Type(cnpj, "11222333000180");
+                Assert.Equal(1, host.Dialogs);
+                Assert.Equal("Alerta", host.LastDialog);
+                Assert.True(cnpj.Focused);
+            }
+
+            FmCep cep = new FmCep { ValidarLostFocus = true };
+            TextBox proximo = new TextBox();
+            using (FormHost host = new FormHost(cep, proximo))
+            {
+                host.Answer(DialogResult.OK);
+                host.Type(cep, "013");
+                proximo.Focus();
+                FormHost.Pump(150);
+                Assert.Equal(1, host.Dialogs);
+                Assert.True(cep.Focused);
+            }
+        }
+
+        [Fact]
+        public void FmMaskedType_SimNao_SimAceitaNaoVolta()
+        {
+            FmMaskedType cpf = new FmMaskedType { TypeMask = Formato.CPF, ValidarLostFocus = true, ExibirMsgTipoSimNao = true };
+            TextBox proximo = new TextBox();
+            using (FormHost host = new FormHost(cpf, proximo))
+            {
+                host.Answer(DialogResult.No);
+                host.Type(cpf, "12345678900");
+                Assert.Equal("Confirmação", host.LastDialog);
+                Assert.True(cpf.Focused);
+
+                host.Answer(DialogResult.Yes);
+                proximo.Focus();
+                FormHost.Pump(150);
+                Assert.Equal(2, host.Dialogs);
+                Assert.True(proximo.Focused);
+            }
+        }
+
+        [Fact]
+        public void FmMaskedType_EmBranco_SaiSemMascaraESemAviso()
+        {
+            FmMaskedType cpf = new FmMaskedType { TypeMask = Formato.CPF, ValidarLostFocus = true };
+            TextBox proximo = new TextBox();
+            using (FormHost host = new FormHost(cpf, proximo))
+            {
+                host.Answer(DialogResult.OK);
+                cpf.Focus();
+                FormHost.Pump(50);
+                proximo.Focus();
+                FormHost.Pump(100);
+                Assert.Equal(0, host.Dialogs);
+                Assert.Equal("", cpf.Mask);
+
+                cpf.PermitirValidacaoBranco = false;
+                cpf.Focus();
+                FormHost.Pump(50);
+                proximo.Focus();
+                FormHost.Pump(100);
+                Assert.Equal(1, host.Dialogs);
+            }
+        }
+
+        [Fact]
+        public void FmTelefone_Digitado_ValorInteiro()
+        {
+            FmTelefone telefone = new FmTelefone { TypeMask = FormatoTel.TELEFONE };
+            FmTelefone ddd = new FmTelefone { TypeMask = FormatoTel.DDD };
+            TextBox proximo = new TextBox();
+            using (FormHost host = new FormHost(telefone, ddd, proximo))
+            {
+                Assert.Equal(-1, telefone.Value);
+                host.Type(telefone, "912345678");
+                Assert.Equal("91234-5678", telefone.Text);
+                Assert.Equal(912345678, telefone.Value);
+                Assert.True(ddd.Focused);
+
+                host.Type(ddd, "11");
+                proximo.Focus();
+                FormHost.Pump(100);
+                Assert.Equal(" 11", ddd.Text);
+                Assert.Equal(11, ddd.Value);
+            }
+        }
+
+        [Fact]
+        public void FmMaskedTextBox_EnterPassaAoProximoEValueSemMascara()
+        {
+            FmMaskedTextBox codigo = new FmMaskedTextBox { Mask = "00.000" };
+            FmTextBox proximo = new FmTextBox();
+            using (FormHost host = new FormHost(codigo, proximo))
+            {
+                host.Type(codigo, "12345");
+                Assert.Equal("12.345", codigo.Text);
+                Assert.Equal("12345", codigo.Value);
+                Assert.Equal("12.345", codigo.Text);
+                SendKeys.SendWait("{ENTER}");
+                FormHost.Pump(150);
+                Assert.True(proximo.Focused);
+            }
+        }
+    }
+}
