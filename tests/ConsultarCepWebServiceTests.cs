@@ -38,5 +38,19 @@ namespace BackupOnline.Tests
             Assert.Null(cep.Cidade);
         }
 
+        [Fact]
+        public void FmCep_AoSairComConsultaWebService_PreencheDTOCEP()
+        {
+            FmCep cep = new FmCep { ConsultaWebService = true };
+            using (FormHost host = new FormHost(cep, new FmTextBox()))
+            {
+                // The eighth digit moves the focus on, and leaving the field queries the service.
+                host.Type(cep, "13015904");
+
+                Assert.True(cep.DTOCEP.Achou);
+                Assert.Equal("13015-904", cep.DTOCEP.CEP);
+                Assert.Equal("Campinas", cep.DTOCEP.Cidade);
+            }
+        }
     }
 }

@@ -1,3 +1,4 @@
+using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -52,6 +53,16 @@ namespace Solsatro.ToolKit
         {
             base.TypeMask = Formato.CEP;
             ConsultaWebService = false;
+            this.Leave += new EventHandler(FmCep_Leave);
+        }
+
+        void FmCep_Leave(object sender, EventArgs e)
+        {
+            if (ConsultaWebService)
+            {
+                DTOCEP.CEP = Text;
+                new Consultar_CEP_WebService().BuscarCEP(DTOCEP);
+            }
         }
     }
 }
