@@ -309,8 +309,8 @@ namespace Solsatro.ToolKit
             }
             else if (state == STATE.NENHUM)
             {
-                // Enables all six buttons at once and unlocks the navigation bar.
-                BotaoNovo.Enabled = cmdAlterar.Enabled = cmdExcluir.Enabled = BotaoGravar.Enabled = cmdCancelar.Enabled = cmdSair.Enabled = true;
+                // Enables all six buttons at once, through their permissions, and unlocks the navigation bar.
+                BotaoNovo.Enabled = BotaoAlterar.Enabled = BotaoExcluir.Enabled = BotaoGravar.Enabled = BotaoCancelar.Enabled = BotaoSair.Enabled = true;
                 this.controlarBarraNavegacao(true);
             }
 

@@ -118,7 +118,9 @@ namespace Solsatro.ToolKit
             // FmButtonBar
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            // The buttons are placed by fixed pixel sizes: no font scaling (under Mono it fired Resize inside
+            // InitializeComponent, before the constructor had read the sizes, and left the bar 0 high).
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.Controls.Add(this.cmdAlterar);
             this.Controls.Add(this.cmdCancelar);
             this.Controls.Add(this.cmdSair);

@@ -112,7 +112,9 @@ namespace Solsatro.ToolKit
             // FmNavBar
             //
             AutoScaleDimensions = new SizeF(6F, 13F);
-            AutoScaleMode = AutoScaleMode.Font;
+            // The buttons are placed by fixed pixel sizes: no font scaling (under Mono it fired Resize inside
+            // InitializeComponent, before the constructor had read the sizes, and left the bar 0 high).
+            AutoScaleMode = AutoScaleMode.None;
             Controls.Add(cmdUltimo);
             Controls.Add(cmdProximo);
             Controls.Add(cmdAnterior);

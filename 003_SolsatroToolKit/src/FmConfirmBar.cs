@@ -1,0 +1,9 @@
+namespace Solsatro.ToolKit
+{
+    /// <summary>
+    /// Barra de confirmação, dona do classBotaoConfirm.
+    /// </summary>
+    public class FmConfirmBar : FmPadraoBar
+    {
+    }
+}
