@@ -283,10 +283,9 @@ namespace Solsatro.ToolKit
                         retorno = retorno.Insert((retorno.Length - this.QtdCasasDecimais) > 0 ? retorno.Length - this.QtdCasasDecimais : 0, this.valor_virgula);
                     }
                 }
-                // Convert.ToDecimal uses the thread culture here, not ci, so the comma is read as
-                // the decimal separator only where the current culture uses a comma.
+                // Read with ci, so the comma is the decimal separator whatever the thread culture.
                 if (Validacao.isDecimal(retorno))
-                    return Convert.ToDecimal(retorno);
+                    return Convert.ToDecimal(retorno, ci);
                 else
                     return 0;
             }
@@ -1193,6 +1192,24 @@ namespace Solsatro.ToolKit
                 keyPress = '*';
             GC.Collect();
         }
+        /// <summary>
+        /// Mono's MaskedTextBox raises neither PreviewKeyDown nor, with a mask set, KeyPress, so
+        /// there the handlers are called from the key methods before the mask takes the key.
+        /// </summary>
+        private static readonly bool mono = Type.GetType("Mono.Runtime") != null;
+
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            if (mono) FmMaskedMoney_PreviewKeyDown(this, new PreviewKeyDownEventArgs(e.KeyData));
+            base.OnKeyDown(e);
+        }
+
+        protected override void OnKeyPress(KeyPressEventArgs e)
+        {
+            if (mono && Mask.Length > 0) FmMaskedMoney_KeyPress(this, e);
+            base.OnKeyPress(e);
+        }
+
         private void FmMaskedMoney_PreviewKeyDown(object sender, PreviewKeyDownEventArgs e)
         {
 
