@@ -283,8 +283,8 @@ namespace Solsatro.ToolKit
                 throw new ArgumentException("TabPages must be in the TabControls TabPageCollection.");
             int index1 = ((FmTabControl)this.Parent).TabPages.IndexOf(tp1);
             int index2 = ((FmTabControl)this.Parent).TabPages.IndexOf(tp2);
-            ((FmTabControl)this.Parent).TabPages[index1] = tp2;
-            ((FmTabControl)this.Parent).TabPages[index2] = tp1;
+            tabPai.TabPages[index1] = tp2;
+            tabPai.TabPages[index2] = tp1;
         }
     }
 }
