@@ -128,6 +128,22 @@ namespace BackupOnline.Tests
         }
 
         [Fact]
+        public void ConverterRTF_TextoDeUmFmRichTextBox_MantemAsCores()
+        {
+            // Mono's RichTextBox writes its colour table with no empty first entry (here black).
+            Solsatro.ToolKit.FmRichTextBox caixa = new Solsatro.ToolKit.FmRichTextBox();
+            caixa.carregarRTF(new MemoryStream(Encoding.ASCII.GetBytes(Cabecalho + @"\pard\f0\fs24 preto \cf1 vermelho\cf0  \cf2 azul\cf0  fim\par}")),
+                System.Windows.Forms.RichTextBoxStreamType.RichText);
+            DocumentoGravado doc = new DocumentoGravado();
+            doc.Open();
+            new ConversorRTFparaPDF().converterRTF(caixa.Rtf, doc);
+
+            Assert.Equal(new BaseColor(255, 0, 0), Palavra(doc.Paragrafos, "vermelho").Font.Color);
+            Assert.Equal(new BaseColor(0, 0, 255), Palavra(doc.Paragrafos, "azul").Font.Color);
+            Assert.Equal(BaseColor.Black, Palavra(doc.Paragrafos, "fim").Font.Color);
+        }
+
+        [Fact]
         public void Imagem_EntraNoPdfENumaNovaPaginaQuandoNaoCabe()
         {
             string figura = @"\pard{\pict\wmetafile8\picw2646\pich2646\picwgoal1500\pichgoal1500 0100090000030000}\par

@@ -36,7 +36,7 @@ namespace Solsatro.ToolKit.Funcoes
             FontesSeparadas = this.separarFontes(fonteCores);
 
             //verificando se existe cores
-            if (fonteCores.Contains(@"{\colortbl ;")) CoresSeparadas = this.separarCores(fonteCores);
+            if (fonteCores.Contains(@"{\colortbl")) CoresSeparadas = this.separarCores(fonteCores);
             
             // Skips the header plus the 5 characters of "\pard", so the body starts just after
             // that first control word.
@@ -88,12 +88,13 @@ namespace Solsatro.ToolKit.Funcoes
         private List<iTextSharp.text.BaseColor> separarCores(string texto)
         {
             List<iTextSharp.text.BaseColor> listaTemporaria = new List<iTextSharp.text.BaseColor>();
-            // Index 0 is black because \cf indexes are 1-based into the color table, so \cf1 lands
-            // on the first parsed entry.
+            // Index 0 is black and the table's first entry is skipped below: it is empty in
+            // "{\colortbl ;" as Windows writes it; Mono's RichTextBox.Rtf puts its first colour
+            // there, and \cf0 is read as black all the same.
             listaTemporaria.Add(iTextSharp.text.BaseColor.Black);
             //pegar só o que tem a colortbl 
 
-            int indInicialFont = texto.IndexOf(@"{\colortbl ;");
+            int indInicialFont = texto.IndexOf(@"{\colortbl");
             // The length equals texto.Length - indInicialFont, so this takes everything from the
             // color table to the end of the header.
             string novaS = texto.Substring(indInicialFont, (texto.Length - texto.Substring(0, indInicialFont).Length));
