@@ -26,7 +26,7 @@ namespace BackupOnline
             // FrmLista calls the web service synchronously on the UI thread. Under Mono the HTTP
             // channel posts its completion to the thread's synchronization context, so with the
             // Windows Forms one installed that call waits on itself forever.
-            WindowsFormsSynchronizationContext.AutoInstall = false;
+            if (Type.GetType("Mono.Runtime") != null) WindowsFormsSynchronizationContext.AutoInstall = false;
             Program.credenciais = new Credenciais { usuario = ConfigurationManager.AppSettings["Usuario"], senha = ConfigurationManager.AppSettings["Senha"] };
             int codigo, idlinha;
             if (!int.TryParse(ConfigurationManager.AppSettings["CodigoEscritorio"], out codigo) || !int.TryParse(ConfigurationManager.AppSettings["IdLinha"], out idlinha))
