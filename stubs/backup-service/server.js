@@ -2,13 +2,17 @@
 // http://tempuri.org/), for local runs and the tests: the real service can't be had here.
 // It answers only the operations that the program calls, over the sample data in data.json
 // (offices, lines, S3 settings, new and old backups with their files), kept in memory while it
-// runs. Every call carries the Credenciais SOAP header, checked against data.json.
+// runs. Every call carries the Credenciais SOAP header, checked against data.json. A deleted
+// backup is marked excluido and leaves the lists and the office's used space; the errors that
+// the program reports (GravarErro) are kept in data.erros. A plain GET answers the data as it
+// stands now, in JSON, to look at.
 //
 //   node stubs/backup-service/server.js [port] [data file]      (port 8732 by default)
 'use strict';
 const http = require('http');
 const fs = require('fs');
 const path = require('path');
+const crypto = require('crypto');
 const { XMLParser } = require('fast-xml-parser');
 
 const port = Number(process.argv[2] || 8732);
@@ -54,6 +58,14 @@ const winAsc = text => Array.from(String(text), c => String(c.charCodeAt(0)).pad
 const kb = arquivos => Math.ceil(arquivos.reduce((s, a) => s + a.tamanho, 0) / 1024);
 const naoEncontrado = (o, id) => ({ erro: `${o} não encontrado: ${id}` });
 
+// Deletes the record, as the service does, by marking it; an unknown or deleted one is an error.
+function apagar(lista, campo, id, p) {
+  const b = lista.find(x => x[campo] === id && x.excluido !== 'S');
+  if (!b) return `Backup não encontrado: ${id}`;
+  Object.assign(b, { excluido: 'S', dtexclusao: p.dtExclusao, hostexclusao: p.hostname, userexclusao: p.username });
+  return '';
+}
+
 function linha(id) {
   const l = data.linhas.find(x => x.id === id);
   return l ? { lstsistemas: l.sistemas, id: l.id, nome: l.nome, dirdownload: l.dirdownload, ids3_linha: l.ids3_linha }
@@ -62,8 +74,8 @@ function linha(id) {
 
 const backup = b => Object.assign({}, b, { qtdarquivos: b.arquivos.length, tamarquivo: kb(b.arquivos), dtolinhaorigem: linha(b.idlinha) });
 const backupOld = o => Object.assign({}, o, { bkpqtdarquivos: o.arquivos.length, bkptamtotal: kb(o.arquivos), dtoArquivosOld: o.arquivos });
-const backupsDe = id => data.backups.filter(b => b.idescritorio === id).sort((a, b) => a.dtinicio.localeCompare(b.dtinicio));
-const backupsOldDe = codigo => data.backupsold.filter(o => o.codescritorio === codigo).sort((a, b) => a.bkpdtinicio.localeCompare(b.bkpdtinicio));
+const backupsDe = id => data.backups.filter(b => b.idescritorio === id && b.excluido !== 'S').sort((a, b) => a.dtinicio.localeCompare(b.dtinicio));
+const backupsOldDe = codigo => data.backupsold.filter(o => o.codescritorio === codigo && o.excluido !== 'S').sort((a, b) => a.bkpdtinicio.localeCompare(b.bkpdtinicio));
 
 function escritorio(codigo) {
   const e = data.escritorios.find(x => x.codigo === codigo);
@@ -72,12 +84,34 @@ function escritorio(codigo) {
   return Object.assign({}, e, { usado });
 }
 
+function arquivosBackup(id) {
+  const b = data.backups.find(x => x.id === id);
+  if (!b) return [];
+  const sistemas = (data.linhas.find(l => l.id === b.idlinha) || { sistemas: [] }).sistemas;
+  return b.arquivos.map(a => ({ id: a.id, idbackup: b.id, dtosistema: sistemas.find(s => s.id === a.idsistema), tamanho: a.tamanho, nome: a.nome, completo: 'S' }));
+}
+
+// The line's S3 settings with a session token for an hour; the keys, bucket and token encoded.
+// With no settings, the error and empty keys.
+function s3SessionToken(id) {
+  const s3 = data.s3.find(x => x.id === id);
+  if (!s3) return { erro: `S3 não encontrado: ${id}`, accesskey: '', secretkey: '', bucket: '', SessionToken: '' };
+  const token = crypto.randomBytes(24).toString('base64');
+  return { id: s3.id, accesskey: winAsc(s3.accesskey), secretkey: winAsc(s3.secretkey), bucket: winAsc(s3.bucket),
+    SessionToken: winAsc(token), TokenExpiration: new Date(Date.now() + 3600 * 1000).toISOString(), ids3_linha: s3.id };
+}
+
 // Operation: result type and work, over the body's parameters (as strings).
 const OPS = {
   CarregarEscritorio: { type: 'dtoEscritorio', run: p => escritorio(Number((p.dtoescritorio || {}).codigo)) },
   CarregarLinha: { type: 'dtoLinha', run: p => linha(Number(p.idlinha)) },
   CarregarBackups: { type: 'dtoBackup[]', run: p => backupsDe(Number(p.idcliente)).map(backup) },
   CarregarBackupsOld: { type: 'dtoBackupOld[]', run: p => backupsOldDe(Number(p.codescritorio)).map(backupOld) },
+  CarregarArquivosBackup: { type: 'dtoBackupArquivo[]', run: p => arquivosBackup(Number(p.idbackup)) },
+  CarregarS3SessionToken: { type: 'dtoS3', run: p => s3SessionToken(Number(p.ids3cliente)) },
+  ApagarBackup: { result: 'erro', type: 'string', run: p => apagar(data.backups, 'id', Number(p.id), p) },
+  ApagarBackupOld: { type: 'string', run: p => apagar(data.backupsold, 'bkpid', Number(p.idbackup), p) },
+  GravarErro: { run: p => { (data.erros = data.erros || []).push(Object.assign({ data: new Date().toISOString() }, p)); } },
 };
 
 const envelope = body => '<s:Envelope xmlns:s="http://schemas.xmlsoap.org/soap/envelope/"><s:Body>' + body + '</s:Body></s:Envelope>';
@@ -93,11 +127,16 @@ function answer(request) {
   if (!data.credenciais.some(c => Object.keys(c).every(k => cred[k] === c[k]))) return [500, fault('Credenciais inválidas.')];
   if (!OPS[op]) return [500, fault(`Operação não suportada: ${op}`)];
   const p = typeof env.Body[op] === 'object' ? env.Body[op] : {};
-  const result = xml(OPS[op].result || op + 'Result', OPS[op].type, OPS[op].run(p));
+  const value = OPS[op].run(p);
+  const result = OPS[op].type ? xml(OPS[op].result || op + 'Result', OPS[op].type, value) : '';
   return [200, envelope(`<${op}Response xmlns="http://tempuri.org/">${result}</${op}Response>`)];
 }
 
 http.createServer((req, res) => {
+  if (req.method === 'GET') {
+    res.writeHead(200, { 'Content-Type': 'application/json; charset=utf-8' });
+    return res.end(JSON.stringify(data, null, 1));
+  }
   let body = '';
   req.setEncoding('utf8');
   req.on('data', chunk => { body += chunk; });
