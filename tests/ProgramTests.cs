@@ -1,3 +1,4 @@
+using BackupOnline.Geral;
 using BackupOnline.WSBackupOnline;
 using System;
 using System.Collections.Generic;
@@ -6,7 +7,10 @@ using System.Diagnostics;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Net;
 using System.Reflection;
+using System.Text;
+using System.Text.RegularExpressions;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -14,15 +18,17 @@ using Xunit;
 namespace BackupOnline.Tests
 {
     /// <summary>
-    /// The program's start and backup list against the backup web-service stand-in
-    /// (stubs/backup-service with its sample data), which .ci/run starts.
+    /// The program's start, backup list, deletion and freeing of space against the backup
+    /// web-service and S3 stand-ins (stubs/backup-service with its sample data, stubs/s3), which
+    /// .ci/run starts.
     /// </summary>
     public class ProgramTests
     {
         /// <summary>
         /// Runs iniciar, which ends in Application.Run, on an STA thread in Brazilian Portuguese. A
-        /// timer on that thread answers each message box, keeping its text, and once FrmLista
-        /// shows, checks it and ends the program with "Sair". Returns the message boxes' texts.
+        /// timer on that thread answers each message box with its first button (OK, Yes), keeping
+        /// its text, and once FrmLista shows, checks it and ends the program with "Sair"; a second
+        /// timer answers the message boxes that the check's clicks open. Returns their texts.
         /// </summary>
         private static List<string> Executar(Action iniciar, Action<FrmLista> verificar)
         {
@@ -35,9 +41,9 @@ namespace BackupOnline.Tests
                 typeof(FrmLista).GetField("dtBackups", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, new DataTable());
                 Stopwatch tempo = Stopwatch.StartNew();
                 System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 200 };
-                timer.Tick += (s, e) =>
+                System.Windows.Forms.Timer respostas = new System.Windows.Forms.Timer { Interval = 200 };
+                Func<List<Form>> responder = () =>
                 {
-                    // FrmLista counts as shown while its Load waits on a message box.
                     List<Form> abertos = Application.OpenForms.Cast<Form>().ToList();
                     foreach (Form caixa in abertos.Where(f => !(f is FrmLista)))
                     {
@@ -45,19 +51,29 @@ namespace BackupOnline.Tests
                         mensagens.Add(texto != null ? (string)texto.GetValue(caixa) : caixa.Text);
                         caixa.Controls.OfType<Button>().First().PerformClick();
                     }
+                    if (tempo.Elapsed > TimeSpan.FromSeconds(30))
+                        Application.Exit();
+                    return abertos;
+                };
+                respostas.Tick += (s, e) => responder();
+                timer.Tick += (s, e) =>
+                {
+                    // FrmLista counts as shown while its Load waits on a message box.
+                    List<Form> abertos = responder();
                     FrmLista lista = abertos.OfType<FrmLista>().FirstOrDefault();
                     if (abertos.Count == 1 && lista != null && lista.Visible)
                     {
+                        // Mono runs no timer's Tick inside its own, so another answers from here on.
                         timer.Stop();
+                        respostas.Start();
                         try { verificar(lista); } catch (Exception ex) { falha = ex; }
                         ((Button)lista.Controls.Find("cmdSair", true)[0]).PerformClick();
                     }
-                    if (tempo.Elapsed > TimeSpan.FromSeconds(30))
-                        Application.Exit();
                 };
                 timer.Start();
                 try { iniciar(); } catch (Exception ex) { falha = ex; }
                 timer.Dispose();
+                respostas.Dispose();
             });
             programa.SetApartmentState(ApartmentState.STA);
             programa.Start();
@@ -65,6 +81,22 @@ namespace BackupOnline.Tests
             if (falha != null)
                 throw new Exception("Falha no programa", falha);
             return mensagens;
+        }
+
+        /// <summary>
+        /// Starts the list of another office of the sample data, as Program.Main does.
+        /// </summary>
+        private static Action Lista(int codigo)
+        {
+            return () =>
+            {
+                WindowsFormsSynchronizationContext.AutoInstall = false;
+                Program.credenciais = new Credenciais { usuario = "backuponline", senha = "bo-local" };
+                Service1SoapClient webservice = new Service1SoapClient();
+                Configs.dtoescritorio = webservice.CarregarEscritorio(Program.credenciais, new dtoEscritorio { codigo = codigo });
+                Configs.dtolinhaorigem = webservice.CarregarLinha(Program.credenciais, 1);
+                Application.Run(new FrmLista());
+            };
         }
 
         private static string Texto(FrmLista lista, string controle)
@@ -78,10 +110,79 @@ namespace BackupOnline.Tests
             return grade.Rows.Cast<DataGridViewRow>().Select(r => string.Join("|", ((DateTime)r.Cells[1].Value).ToString("yyyy-MM-dd HH:mm"), r.Cells[2].Value, r.Cells[3].Value, r.Cells[4].Value, r.Cells[7].Value)).ToArray();
         }
 
+        /// <summary>
+        /// Selects the rows of the backups that started at the given times and clicks "Excluir".
+        /// </summary>
+        private static void Excluir(FrmLista lista, params string[] inicios)
+        {
+            DataGridView grade = (DataGridView)lista.Controls.Find("dtgrid", true)[0];
+            grade.ClearSelection();
+            foreach (DataGridViewRow linha in grade.Rows)
+                linha.Selected = inicios.Contains(((DateTime)linha.Cells[1].Value).ToString("yyyy-MM-dd HH:mm"));
+            ((Button)lista.Controls.Find("cmdExcluir", true)[0]).PerformClick();
+        }
+
+        private static decimal UsadoKB(FrmLista lista)
+        {
+            return decimal.Parse(Regex.Match(Texto(lista, "lblUsado"), @"Usados: ([\d.,]+) KB/").Groups[1].Value, new CultureInfo("pt-BR"));
+        }
+
+        /// <summary>
+        /// The size of an object in the S3 stand-in (0 when it is not there), through Util with the
+        /// sample data's keys and bucket.
+        /// </summary>
+        private static long TamanhoS3(string chave)
+        {
+            return Util.RetornarTamanhoArquivoS3("S3RVER", "S3RVER", "backuponline", chave, null);
+        }
+
+        /// <summary>
+        /// Frees space for office 8765 (limit 1024 KB; backups 501, 502, 503 of 300 KB, oldest
+        /// first) through Program.LiberarEspaco with an XML list of one file of the given size, and
+        /// returns the ids of the backups that the service lists afterwards.
+        /// </summary>
+        private static int[] LiberarEspaco(string nome, int kb)
+        {
+            Directory.CreateDirectory("LIBERARESPACO");
+            // The form upper-cases the listed paths: an upper-case relative path stays valid here.
+            File.WriteAllBytes("LIBERARESPACO/" + nome, new byte[kb * 1024]);
+            File.WriteAllText("LIBERARESPACO/lista.xml", "<ARQUIVOS>\n<ARQUIVO>LIBERARESPACO/" + nome + "</ARQUIVO>\n</ARQUIVOS>\n");
+            Program.credenciais = new Credenciais { usuario = "backuponline", senha = "bo-local" };
+            Service1SoapClient webservice = new Service1SoapClient();
+            Thread programa = new Thread(() =>
+            {
+                WindowsFormsSynchronizationContext.AutoInstall = false;
+                // Mono's Windows Forms context posts through one control, made by the first thread
+                // that used the type: a test's thread long gone. It is made anew on this one.
+                Control controle = new Control();
+                controle.CreateControl();
+                typeof(WindowsFormsSynchronizationContext).GetField("invoke_control", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, controle);
+                // The form starts its work when activated, which under Xvfb, with no window
+                // manager, nothing does: the timer raises Activated as a window manager would.
+                System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 200 };
+                timer.Tick += (s, e) =>
+                {
+                    foreach (frmLiberarEspaco form in Application.OpenForms.OfType<frmLiberarEspaco>().ToList())
+                    {
+                        timer.Stop();
+                        typeof(Form).GetMethod("OnActivated", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { EventArgs.Empty });
+                    }
+                };
+                timer.Start();
+                Configs.dtoescritorio = webservice.CarregarEscritorio(Program.credenciais, new dtoEscritorio { codigo = 8765 });
+                Program.LiberarEspaco("LIBERARESPACO/lista.xml", webservice);
+                timer.Dispose();
+            });
+            programa.SetApartmentState(ApartmentState.STA);
+            programa.Start();
+            Assert.True(programa.Join(TimeSpan.FromSeconds(60)), "frmLiberarEspaco não terminou.");
+            return webservice.CarregarBackups(Program.credenciais, Configs.dtoescritorio.id).Select(b => b.id).ToArray();
+        }
+
         [Fact]
         public void Inicio_MostraEscritorioUsoVersaoEPasta()
         {
-            List<string> mensagens = Executar(Program.Main, lista =>
+            List<string> mensagens = Executar(() => Program.Main(new string[0]), lista =>
             {
                 Assert.Equal("1234", Texto(lista, "txtCodigo"));
                 Assert.Equal("Contabilidade Exemplo Ltda", Texto(lista, "txtNome"));
@@ -95,7 +196,7 @@ namespace BackupOnline.Tests
         [Fact]
         public void Lista_BackupsNovosEAntigos_MaisRecentePrimeiro()
         {
-            Executar(Program.Main, lista => Assert.Equal(new[]
+            Executar(() => Program.Main(new string[0]), lista => Assert.Equal(new[]
             {
                 "2024-05-10 12:30|2|512,00 KB|Não|Contábil",
                 "2024-05-06 19:00|2|768,00 KB|Sim|Contábil",
@@ -106,15 +207,7 @@ namespace BackupOnline.Tests
         [Fact]
         public void Lista_PrimeiroBackupAntigoComErro_MostraErro31ESegue()
         {
-            List<string> mensagens = Executar(() =>
-            {
-                WindowsFormsSynchronizationContext.AutoInstall = false;
-                Program.credenciais = new Credenciais { usuario = "backuponline", senha = "bo-local" };
-                Service1SoapClient webservice = new Service1SoapClient();
-                Configs.dtoescritorio = webservice.CarregarEscritorio(Program.credenciais, new dtoEscritorio { codigo = 5678 });
-                Configs.dtolinhaorigem = webservice.CarregarLinha(Program.credenciais, 1);
-                Application.Run(new FrmLista());
-            }, lista => Assert.Equal(2, Linhas(lista).Length));
+            List<string> mensagens = Executar(Lista(5678), lista => Assert.Equal(2, Linhas(lista).Length));
             Assert.Equal(new[] { "Erro 31: Arquivos do backup não encontrados no FTP." }, mensagens);
         }
 
@@ -126,6 +219,90 @@ namespace BackupOnline.Tests
             Assert.Equal("", msg);
             Assert.Equal("", Program.decode_win_asc("06506", out msg));
             Assert.NotEqual("", msg);
+        }
+
+        // Office 4321: new backups 401 (300 KB, two files), 402 and 403 (line 2, which has no S3
+        // settings), old backup 71; each test deletes its own.
+        [Fact]
+        public void Excluir_BackupNovo_SaiDaListaDoS3EDoUsado()
+        {
+            decimal antes = 0, depois = 0;
+            List<string> mensagens = Executar(Lista(4321), lista =>
+            {
+                antes = UsadoKB(lista);
+                Excluir(lista, "2024-06-03 19:00");
+                depois = UsadoKB(lista);
+                Assert.DoesNotContain(Linhas(lista), l => l.StartsWith("2024-06-03 19:00"));
+            });
+            Assert.Equal(new[] { "Deseja apagar o backup selecionado?", "Backup(s) apagado(s) com sucesso." }, mensagens);
+            Assert.Equal(antes - 300, depois);
+            Assert.Equal(0, TamanhoS3(@"4321\401\ESCRITAFISCAL.ZIP") + TamanhoS3(@"4321\401\FOLHA.ZIP"));
+        }
+
+        [Fact]
+        public void Excluir_ErroDoServico_MantemALinhaEParaOLaco()
+        {
+            List<string> mensagens = Executar(Lista(4321), lista =>
+            {
+                // Deleted elsewhere after the list was loaded: the service refuses both.
+                Service1SoapClient webservice = new Service1SoapClient();
+                webservice.ApagarBackup(Program.credenciais, 402, "OUTRO", "outro", DateTime.Now);
+                webservice.ApagarBackupOld(Program.credenciais, 71, "OUTRO", "outro", DateTime.Now);
+                Excluir(lista, "2024-06-04 19:00", "2023-12-01 18:00");
+                Assert.Equal(2, Linhas(lista).Count(l => l.StartsWith("2024-06-04 19:00") || l.StartsWith("2023-12-01 18:00")));
+            });
+            Assert.Equal("Deseja realmente apagar mais de um backup?", mensagens[0]);
+            Assert.Single(mensagens, m => m.StartsWith("Erro 30: Backup não encontrado: "));
+        }
+
+        [Fact]
+        public void Excluir_LinhaSemS3_ErroDoTokenVaiParaGravarErro()
+        {
+            Executar(Lista(4321), lista => Excluir(lista, "2024-06-05 19:00"));
+            // A GET on the stand-in answers its data, with the errors that the program reported.
+            string dados = new WebClient { Encoding = Encoding.UTF8 }.DownloadString(new Service1SoapClient().Endpoint.Address.Uri);
+            Assert.Matches("\"idbackup\": \"403\",\\s*\"idarquivo\": \"4031\",\\s*\"descricao\": \"Erro: 19 S3 não encontrado: 2\"", dados);
+        }
+
+        [Fact]
+        public void LiberarEspaco_ApagaOsMaisAntigosSoQuandoAListaPassaDaCota()
+        {
+            // 900 KB used: 100 KB more fit in the 1024 KB; 200 KB don't, and the oldest backup
+            // alone frees 300 KB.
+            Assert.Equal(new[] { 501, 502, 503 }, LiberarEspaco("CABE.BIN", 100));
+            Assert.Equal(new[] { 502, 503 }, LiberarEspaco("PASSA.BIN", 200));
+            Assert.Equal(0, TamanhoS3(@"8765\501\ESCRITAFISCAL.ZIP"));
+            Assert.Equal(300 * 1024, TamanhoS3(@"8765\502\ESCRITAFISCAL.ZIP"));
+        }
+
+        [Fact]
+        public void ConverterBytes_KBAte1MBDepoisMBEGB()
+        {
+            CultureInfo cultura = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("pt-BR");
+            try
+            {
+                Assert.Equal("0,50 KB", Util.ConverterBytes(512));
+                Assert.Equal("1.024,00 KB", Util.ConverterBytes(1048576));
+                Assert.Equal("1,00 MB", Util.ConverterBytes(1048577));
+                Assert.Equal("1,50 GB", Util.ConverterBytes(1610612736));
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = cultura;
+            }
+        }
+
+        [Fact]
+        public void ValidaToken_SoComMaisDe30MinutosPelaHoraDoDia()
+        {
+            // The rule compares times of day only, so the cases must not cross midnight.
+            if (DateTime.Now.TimeOfDay < TimeSpan.FromMinutes(15) || DateTime.Now.TimeOfDay > new TimeSpan(22, 55, 0))
+                return;
+            Assert.True(Util.ValidaToken(DateTime.Now.AddMinutes(60)));
+            Assert.False(Util.ValidaToken(DateTime.Now.AddMinutes(30)));
+            Assert.False(Util.ValidaToken(DateTime.Now.AddMinutes(-10)));
+            Assert.False(Util.ValidaToken(DateTime.Now.AddDays(1)));
         }
     }
 }

@@ -232,10 +232,12 @@ namespace BackupOnline
                         msg = FrmLista.webservice.ApagarBackupOld(Program.credenciais, FrmLista.lstBackupOld[Convert.ToInt32(selectedRow.Cells[0].Value)].bkpid, Dns.GetHostName(), Environment.UserName, DateTime.Now);
 
                     // A row leaves the grid only after its deletion succeeded. The first failure
-                    // shows its message and stops processing the remaining rows.
+                    // shows its message and stops processing the remaining rows. The row goes
+                    // through its bound DataRow: Mono's Rows.Remove on a bound grid drops a grid
+                    // row but keeps the DataRow, and the grid then shows the wrong rows.
                     if (msg.Equals(""))
                     {
-                        this.dtgrid.Rows.Remove((DataGridViewRow)selectedRow);
+                        ((DataRowView)selectedRow.DataBoundItem).Row.Delete();
                         count = this.dtgrid.Rows.Count;
                         if (count.Equals(0))
                         {

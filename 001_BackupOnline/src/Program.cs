@@ -2,13 +2,15 @@ using BackupOnline.WSBackupOnline;
 using System;
 using System.Configuration;
 using System.Text;
+using System.Threading;
 using System.Windows.Forms;
 
 namespace BackupOnline
 {
     /// <summary>
     /// Starts Backup Online: loads the office and the line named in the settings from the web
-    /// service into Configs, then shows the backup list.
+    /// service into Configs, then shows the backup list. Started with the path of the XML list of
+    /// a new backup's files, it first frees the room they need (frmLiberarEspaco).
     /// </summary>
     public static class Program
     {
@@ -19,7 +21,7 @@ namespace BackupOnline
         public static Credenciais credenciais;
 
         [STAThread]
-        public static void Main()
+        public static void Main(string[] args)
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
@@ -34,9 +36,10 @@ namespace BackupOnline
                 MessageBox.Show("Escritório e linha não configurados.", "Backup Online", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
+            Service1SoapClient webservice;
             try
             {
-                Service1SoapClient webservice = new Service1SoapClient();
+                webservice = new Service1SoapClient();
                 Configs.dtoescritorio = webservice.CarregarEscritorio(Program.credenciais, new dtoEscritorio { codigo = codigo });
                 Configs.dtolinhaorigem = webservice.CarregarLinha(Program.credenciais, idlinha);
             }
@@ -51,7 +54,23 @@ namespace BackupOnline
                 MessageBox.Show(erro, "Backup Online", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
+            if (args.Length > 0)
+                LiberarEspaco(args[0], webservice);
             Application.Run(new FrmLista());
+        }
+
+        /// <summary>
+        /// Frees the room that the files of the XML list (a new backup's) need, deleting the
+        /// oldest backups (frmLiberarEspaco), then reloads the office's used space.
+        /// </summary>
+        public static void LiberarEspaco(string arquivoXML, Service1SoapClient webservice)
+        {
+            // The form's BackgroundWorker reports to the thread's synchronization context: under
+            // Mono, where none is installed (see Main), it gets the Windows Forms one meanwhile.
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            new frmLiberarEspaco(Program.credenciais, arquivoXML, webservice).ShowDialog();
+            SynchronizationContext.SetSynchronizationContext(null);
+            Configs.dtoescritorio = webservice.CarregarEscritorio(Program.credenciais, Configs.dtoescritorio);
         }
 
         /// <summary>
