@@ -78,6 +78,26 @@ const OPS = {
   CarregarLinha: { type: 'dtoLinha', run: p => linha(Number(p.idlinha)) },
   CarregarBackups: { type: 'dtoBackup[]', run: p => backupsDe(Number(p.idcliente)).map(backup) },
   CarregarBackupsOld: { type: 'dtoBackupOld[]', run: p => backupsOldDe(Number(p.codescritorio)).map(backupOld) },
+  // A file's download: the start opens a record (its iddownload goes back), the end closes it
+  // with the end time, total time and completo. The records are printed as they close.
+  IniciarDownArquivo: { type: 'dtoBackupArquivo', run: p => {
+    const a = p.dtobackuparquivo || {};
+    const b = data.backups.find(x => x.id === Number(a.idbackup) && x.arquivos.some(f => f.id === Number(a.id)));
+    if (!b) return naoEncontrado('Arquivo', a.id);
+    data.downloads = data.downloads || [];
+    const d = { iddownload: data.downloads.length + 1, idescritorio: Number(p.idescritorio), idbackup: b.id, idarquivo: Number(a.id),
+      datainicio: a.datainicio, hostname: a.hostname, username: a.username };
+    data.downloads.push(d);
+    return Object.assign({}, a, { iddownload: d.iddownload });
+  } },
+  FinalizarDownArquivo: { type: 'dtoBackupArquivo', run: p => {
+    const a = p.dtobackuparquivo || {};
+    const d = (data.downloads || []).find(x => x.iddownload === Number(a.iddownload));
+    if (!d) return naoEncontrado('Download', a.iddownload);
+    Object.assign(d, { datafim: a.datafim, tempototal: a.tempototal, completo: a.completo });
+    console.log('download ' + JSON.stringify(d));
+    return a;
+  } },
 };
 
 const envelope = body => '<s:Envelope xmlns:s="http://schemas.xmlsoap.org/soap/envelope/"><s:Body>' + body + '</s:Body></s:Envelope>';
