@@ -278,6 +278,12 @@ namespace BackupOnline
             {
                 MessageBox.Show("Favor selecionar somente um backup.", "Backup Online", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             }
+            // An old-format row's Id indexes lstBackupOld, not lstBackup, and FrmDownload restores
+            // only new backups from S3.
+            else if (this.dtgrid.SelectedRows[0].Cells[5].Value.Equals((object)true))
+            {
+                MessageBox.Show(BackupOnlineDD.DDUpDownload.MSG_NENHUM_ARQUIVO_ENCONTRADO, "Backup Online", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+            }
             else
             {
                 // The backup's file list is loaded just before it is handed to FrmDownload.
