@@ -51,7 +51,9 @@ namespace BackupOnline
             this.processo.DoWork += this.Processo_DoWork;
             this.processo.ProgressChanged += this.Processo_ProgressChanged;
             this.processo.RunWorkerCompleted += this.Processo_RunWorkerCompleted;
-            this.Shown += this.FrmDownload_Shown;
+            // FrmLista hides itself only once Show returns, and Mono raises Shown inside Show: the
+            // checks wait for that, so that closing on them shows the list again.
+            this.Shown += (s, e) => this.BeginInvoke(new EventHandler(this.FrmDownload_Shown), s, e);
             this.FormClosing += this.FrmDownload_FormClosing;
             this.FormClosed += (s, e) => this.Owner.Show();
         }
@@ -128,7 +130,9 @@ namespace BackupOnline
                 string ParamS3SecretKey = Program.decode_win_asc(dtoS3.secretkey, out msg);
                 string ParamS3Bucket = Program.decode_win_asc(dtoS3.bucket, out msg);
                 string SessionToken = dtoS3.SessionToken;
-                string S3key = this.dtobackup.path + dtoarquivo.nome;
+                // The path's folders are separated by "\", as the S3 IO API (S3FileInfo, in Util)
+                // takes them; in S3 the key's folders are separated by "/".
+                string S3key = (this.dtobackup.path + dtoarquivo.nome).Replace('\\', '/');
                 string arquivoLocal = Path.Combine(this.pasta, dtoarquivo.nome);
 
                 DTOLogSistema dtoLogSistema = gerenciamentoLog.getDTOLogSistema(dtoLogBackup, dtoarquivo.dtosistema.codigo);
