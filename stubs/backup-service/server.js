@@ -113,7 +113,7 @@ const OPS = {
   ApagarBackupOld: { type: 'string', run: p => apagar(data.backupsold, 'bkpid', Number(p.idbackup), p) },
   GravarErro: { run: p => { (data.erros = data.erros || []).push(Object.assign({ data: new Date().toISOString() }, p)); } },
   // A file's download: the start opens a record (its iddownload goes back), the end closes it
-  // with the end time, total time and completo. The records are printed as they close.
+  // with the end time, total time and completo; the records are kept in data.downloads.
   IniciarDownArquivo: { type: 'dtoBackupArquivo', run: p => {
     const a = p.dtobackuparquivo || {};
     const b = data.backups.find(x => x.id === Number(a.idbackup) && x.arquivos.some(f => f.id === Number(a.id)));
@@ -129,7 +129,6 @@ const OPS = {
     const d = (data.downloads || []).find(x => x.iddownload === Number(a.iddownload));
     if (!d) return naoEncontrado('Download', a.iddownload);
     Object.assign(d, { datafim: a.datafim, tempototal: a.tempototal, completo: a.completo });
-    console.log('download ' + JSON.stringify(d));
     return a;
   } },
 };
