@@ -152,12 +152,15 @@ namespace BackupOnline
                         // S3 gives the MD5 of what it holds as the ETag (quoted, in lower case).
                         hashS3 = getObjectResponse.ETag.Trim('"').ToUpper();
                         int percentual = -1;
+                        // The SDK raises the progress in the background, possibly once the next
+                        // file has begun: the bytes before this file are taken now.
+                        long baixadosAntes = bytesBaixados;
                         getObjectResponse.WriteObjectProgressEvent += (s, p) =>
                         {
                             if (p.PercentDone == percentual && p.TransferredBytes < p.TotalBytes)
                                 return;
                             percentual = p.PercentDone;
-                            long enviados = bytesBaixados + p.TransferredBytes;
+                            long enviados = baixadosAntes + p.TransferredBytes;
                             this.processo.ReportProgress(p.PercentDone, new DTOUpDownload
                             {
                                 fileName = dtoarquivo.nome,
