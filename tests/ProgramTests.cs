@@ -217,6 +217,8 @@ namespace BackupOnline.Tests
                 "2024-05-06 19:00|2|768,00 KB|Sim|Contábil",
                 "2023-11-20 18:00|1|300,00 KB|Sim|",
             }, Linhas(lista)));
+            // Office 9876: one old backup of 3,000,000 KB, past an int's bytes.
+            Executar(Lista(9876), lista => Assert.Equal(new[] { "2022-12-30 18:00|2|2,86 GB|Sim|" }, Linhas(lista)));
         }
 
         [Fact]

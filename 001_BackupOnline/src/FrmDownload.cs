@@ -30,7 +30,6 @@ namespace BackupOnline
         private dtoBackup dtobackup;
         private string pasta;
         private BackgroundWorker processo;
-        private bool cancelado;
         private Panel pnlInfo;
         private Label lblArquivo;
         private Label lblTamanhoArquivo;

@@ -86,7 +86,7 @@ namespace BackupOnline
                     FrmLista.dtBackups.Rows.Add((object)index, (object)FrmLista.lstBackup[index].dtinicio, (object)FrmLista.lstBackup[index].qtdarquivos, (object)FrmLista.ConverteMB(Convert.ToDecimal(FrmLista.lstBackup[index].tamarquivo * 1024L)), (object)str, (object)false, (object)FrmLista.lstBackup[index].path, (object)FrmLista.lstBackup[index].dtolinhaorigem.nome);
                 }
                 for (int index = FrmLista.lstBackupOld.Length - 1; index >= 0; --index)
-                    FrmLista.dtBackups.Rows.Add((object)index, (object)FrmLista.lstBackupOld[index].bkpdtinicio, (object)FrmLista.lstBackupOld[index].bkpqtdarquivos, (object)FrmLista.ConverteMBOld(Convert.ToDecimal(FrmLista.lstBackupOld[index].bkptamtotal * 1024)), (object)"Sim", (object)true, (object)"");
+                    FrmLista.dtBackups.Rows.Add((object)index, (object)FrmLista.lstBackupOld[index].bkpdtinicio, (object)FrmLista.lstBackupOld[index].bkpqtdarquivos, (object)FrmLista.ConverteMBOld(Convert.ToDecimal(FrmLista.lstBackupOld[index].bkptamtotal * 1024L)), (object)"Sim", (object)true, (object)"");
                 DataView defaultView = FrmLista.dtBackups.DefaultView;
                 // The grid shows the table's default view, so this sort puts the newest backups
                 // first without reordering the table rows.
@@ -171,6 +171,8 @@ namespace BackupOnline
                 dialogResult = MessageBox.Show("Deseja apagar o backup selecionado?", "Backup Online", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk);
             else
                 dialogResult = MessageBox.Show("Deseja realmente apagar mais de um backup?", "Backup Online", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk);
+            if (!dialogResult.Equals((object)DialogResult.Yes))
+                return;
             Cursor.Current = Cursors.WaitCursor;
             foreach (DataGridViewRow selectedRow in this.dtgrid.SelectedRows)
             {
@@ -248,7 +250,8 @@ namespace BackupOnline
                     else
                     {
                         MessageBox.Show("Erro 30: " + msg, "Backup Online", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                        break;
+                        Cursor.Current = Cursors.Default;
+                        return;
                     }
                 }
             }
