@@ -143,6 +143,28 @@ namespace BackupOnline.Tests
             Assert.Equal(BaseColor.Black, Palavra(doc.Paragrafos, "fim").Font.Color);
         }
 
+        /// <summary>
+        /// A picture of 75 points: drawn on white, kept at its height, the text after it takes the
+        /// size set after it (\fs21, 10.5 pt); \fi360 is read as a control word and \sl360 as 1.5
+        /// lines.
+        /// </summary>
+        [Fact]
+        public void Regras_ImagemPequenaTamanhoMeioPontoRecuoEEntrelinha()
+        {
+            List<Paragraph> paragrafos = Converter(Cabecalho + @"\pard\f0\fs32{\pict\wmetafile8\picw2646\pich2646\picwgoal1500\pichgoal1500 0100090000030000}\fs21\par
+\pard\fi360\sl360\slmult1 Depois\par
+}");
+            Image figura = paragrafos.SelectMany(p => p.OfType<Image>()).Single();
+            Assert.Equal(figura.Height, figura.ScaledHeight);
+            using (System.Drawing.Bitmap pixels = new System.Drawing.Bitmap(new MemoryStream(figura.RawData)))
+                Assert.True(pixels.GetPixel(0, 0).GetBrightness() > 0.95f);
+
+            Paragraph depois = paragrafos.Last(p => p.Chunks.Any(c => c.Content.Trim() == "Depois"));
+            Assert.Equal(10.5f, Palavra(paragrafos, "Depois").Font.Size);
+            Assert.DoesNotContain(depois.Chunks, c => c.Content.Contains("fi"));
+            Assert.Equal(1.8f, depois.MultipliedLeading);
+        }
+
         [Fact]
         public void Imagem_EntraNoPdfENumaNovaPaginaQuandoNaoCabe()
         {

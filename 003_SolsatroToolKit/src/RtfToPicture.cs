@@ -40,8 +40,8 @@ namespace Solsatro.ToolKit
             rcPage.right = HundredthInchToTwips(b.Width);
 
             Graphics g = Graphics.FromImage(b);
-            // Paints white only over the bottom tenth of the bitmap before rendering.
-            g.FillRectangle(Brushes.White, 0, b.Height - (b.Height * 0.1f), b.Width, b.Height);
+            // Paints the whole bitmap white before rendering.
+            g.FillRectangle(Brushes.White, 0, 0, b.Width, b.Height);
             IntPtr hdc = g.GetHdc();
 
             STRUCT_FORMATRANGE fmtRange;

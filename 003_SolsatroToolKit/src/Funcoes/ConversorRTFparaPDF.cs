@@ -328,9 +328,9 @@ namespace Solsatro.ToolKit.Funcoes
                                 case "fs"://tamanho da fonte
                                     if (Validacao.isInteger(elementosFormatacao[i].Substring(2, (elementosFormatacao[i].Length - 2))))
                                     {
-                                        // \fs is in half-points, so \fs24 gives 12pt. The integer
-                                        // division drops the half, so \fs21 gives 10.
-                                        fonteDescricao.Size = Convert.ToInt32(elementosFormatacao[i].Substring(2, (elementosFormatacao[i].Length - 2))) / 2;
+                                        // \fs is in half-points, so \fs24 gives 12pt and \fs21
+                                        // 10.5pt.
+                                        fonteDescricao.Size = Convert.ToInt32(elementosFormatacao[i].Substring(2, (elementosFormatacao[i].Length - 2))) / 2f;
                                         flagVerificador = true;
                                     }
                                     break;
@@ -490,10 +490,8 @@ namespace Solsatro.ToolKit.Funcoes
                                     else
                                         if (Validacao.isInteger(elementosFormatacao[i].Trim().Substring(2, elementosFormatacao[i].Trim().Length - 2)))
                                         {
-                                            // Integer division happens before the float
-                                            // conversion, so \sl240 gives 1 and \sl360 also gives
-                                            // 1.
-                                            float temp = Convert.ToInt32(elementosFormatacao[i].Trim().Substring(2, elementosFormatacao[i].Trim().Length - 2)) / 200;
+                                            // \sl240 gives 1.2 and \sl360 (1.5 lines) 1.8.
+                                            float temp = Convert.ToInt32(elementosFormatacao[i].Trim().Substring(2, elementosFormatacao[i].Trim().Length - 2)) / 200f;
                                             p.MultipliedLeading = temp;
                                             flagVerificador = true;
                                         }
@@ -509,11 +507,8 @@ namespace Solsatro.ToolKit.Funcoes
                                     //Confere se a marcação é fi+ ou fi-. Caso tenha apenas fi, a formatação é desconsiderada
                                     if (elementosFormatacao[i].Trim().Length > 2)
                                     {
-                                        if (elementosFormatacao[i].Trim().Substring(2, 1) == "-")
-                                        {
-                                            if (Validacao.isInteger(elementosFormatacao[i].Trim().Substring(3, elementosFormatacao[i].Trim().Length - 3)))
-                                                flagVerificador = true;
-                                        }
+                                        if (Validacao.isInteger(elementosFormatacao[i].Trim().Substring(2, elementosFormatacao[i].Trim().Length - 2)))
+                                            flagVerificador = true;
                                     }
                                     break;
 
@@ -589,13 +584,13 @@ namespace Solsatro.ToolKit.Funcoes
             //escalando altura da imagem caso seja maior que a página
             if (img.Height > doc.PageSize.Height)
             {
-                // The 120-point width margin is kept in both branches; shorter images are also
-                // capped at 120 points less than their own height.
+                // The 120-point width margin is kept in both branches; shorter images keep their
+                // own height.
                 img.ScaleToFit(doc.PageSize.Width - 120, doc.PageSize.Height);
             }
             else
             {
-                img.ScaleToFit(doc.PageSize.Width - 120, img.Height - 120);
+                img.ScaleToFit(doc.PageSize.Width - 120, img.Height);
             }
 
             //Verifica se existe alinhamento na imagem
@@ -618,7 +613,7 @@ namespace Solsatro.ToolKit.Funcoes
             doc.Add(p);
             //Verifica se existe alinhamento final na imagem
             string novaSS = rtf.Substring(rtf.IndexOf("}"), rtf.Length - rtf.IndexOf("}"));
-            this.formatacao(fonteDescricao, novaS, cores, fontes, p, temMarcador);
+            this.formatacao(fonteDescricao, novaSS, cores, fontes, p, temMarcador);
         }
         // O PdfDocument desenha esta marca onde o texto está na página, entre a margem de baixo e
         // a de cima; sem PdfDocument ela não é desenhada e fica tudo em zero.
