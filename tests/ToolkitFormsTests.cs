@@ -87,6 +87,21 @@ namespace BackupOnline.Tests
         }
 
         [Fact]
+        public void FmLabelProcurarCEP_Cancelar_NaoMudaODTO()
+        {
+            FmLabelProcurarCEP procurar = new FmLabelProcurarCEP();
+            procurar.DTOLogradouro.Logradouro = "Rua Um";
+            using (FormHost host = new FormHost(procurar))
+            {
+                host.Answer(DialogResult.Cancel);
+                procurar.ExecutarClick();
+                Assert.Equal(1, host.Dialogs);
+                Assert.Equal("Rua Um", procurar.DTOLogradouro.Logradouro);
+                Assert.False(procurar.DTOLogradouro.Achou);
+            }
+        }
+
+        [Fact]
         public void ControlesComToolTip_MostramDica()
         {
             FmButton botao = new FmButton { ToolTipText = "Gravar", ToolTipShowedOnFocus = true };

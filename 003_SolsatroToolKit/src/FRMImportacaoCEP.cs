@@ -42,6 +42,7 @@ namespace Solsatro.ToolKit
             // cmdCopiar
             //
             cmdCopiar.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
+            cmdCopiar.DialogResult = DialogResult.OK;
             cmdCopiar.Enabled = false;
             cmdCopiar.Image = Properties.Resources.CopiarInternet16;
             cmdCopiar.Location = new Point(344, 428);
@@ -227,7 +228,7 @@ namespace Solsatro.ToolKit
             pDTOCEP.Logradouro = DTOLogradouro.Logradouro;
             pDTOCEP.TipoLogradouro = DTOLogradouro.TipoLogradouro;
             pDTOCEP.UF = DTOLogradouro.UF;
-            // Achou is always set to true here, whichever button closed the form.
+            // Called only when Copiar Dados closed the form.
             pDTOCEP.Achou = true;
         }
     }

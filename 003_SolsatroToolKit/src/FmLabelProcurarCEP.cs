@@ -70,10 +70,10 @@ namespace Solsatro.ToolKit
         public virtual void ExecutarClick()
         {
             FRMImportacaoCEP FRM = new FRMImportacaoCEP();
-            // The dialog is modal; values are copied into DTOLogradouro only after it closes,
-            // whatever the dialog result.
-            FRM.ShowDialog();
-            FRM.SetarValoresDTOLogradouro(this.DTOLogradouro);
+            // The dialog is modal; values are copied into DTOLogradouro only when Copiar Dados
+            // closed it.
+            if (FRM.ShowDialog() == DialogResult.OK)
+                FRM.SetarValoresDTOLogradouro(this.DTOLogradouro);
         }
     }
 }
