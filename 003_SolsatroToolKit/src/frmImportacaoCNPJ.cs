@@ -148,7 +148,7 @@ namespace Solsatro.ToolKit
                             dto.CNPJ = fmWebBrowser1.Document.GetElementsByTagName("font")[i + 1].InnerText.Trim().Substring(0, 18);
                             break;
                         case "DATA DE ABERTURA":
-                            dto.DtAbertura = fmWebBrowser1.Document.GetElementsByTagName("font")[i + 1].InnerText.Trim().Substring(0, 9);
+                            dto.DtAbertura = fmWebBrowser1.Document.GetElementsByTagName("font")[i + 1].InnerText.Trim().Substring(0, 10);
                             break;
                         case "NOME EMPRESARIAL":
                             dto.RazaoSocial = fmWebBrowser1.Document.GetElementsByTagName("font")[i + 1].InnerText.Trim();
