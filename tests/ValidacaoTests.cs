@@ -56,6 +56,8 @@ namespace BackupOnline.Tests
             Assert.False(Validacao.isEmail("teste.com"));
             Assert.True(Validacao.isHexaColor("#FFF"));
             Assert.False(Validacao.isHexaColor("#FFFFF"));
+            Assert.True(Validacao.isHexaColor("FFF"));
+            Assert.False(Validacao.isHexaColor("FFFFF"));
             Assert.True(Validacao.isAlphabetic("abc"));
             Assert.False(Validacao.isAlphabetic("ab c"));
             Assert.True(Validacao.isEmpty(""));

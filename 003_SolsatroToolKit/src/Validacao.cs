@@ -40,7 +40,7 @@ public class Validacao
     public static bool isHexaColor(string valor)
     {
         if (valor == null)return false;
-        string p = "^#(?:[0-9a-fA-F]{3}){1,2}$";
+        string p = "^#?(?:[0-9a-fA-F]{3}){1,2}$";
         Regex r = new Regex(p);
         return r.IsMatch(valor);
     }
