@@ -138,6 +138,16 @@ namespace BackupOnline.Tests
                     host.Type(data.MskData, "31022024");
                     Assert.Equal(default(DateTime), data.Value);
                     Assert.Equal("", data.MskData.Value.Trim());
+
+                    // Month and year: the calendar opens on, and marks, day 1 of the month in the field.
+                    data.CustomFormat = "MM/yyyy";
+                    data.Value = new DateTime(2020, 5, 17);
+                    Invocar(data.BtnCalendario, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
+                    popup = Aberto(host.Form);
+                    cal = (FmMonthCalendar)popup.Controls[0];
+                    Assert.Equal(new[] { 5, 2020 }, new[] { cal.ActiveMonth.Month, cal.ActiveMonth.Year });
+                    Assert.Equal(new DateTime(2020, 5, 1), typeof(FmMonthCalendar).GetField("dataMascara", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(cal));
+                    popup.Close();
                 }
             }
             finally
@@ -246,6 +256,37 @@ namespace BackupOnline.Tests
                 segunda.Visible = true;
                 Assert.Same(segunda, abas.TabPages[1]);
                 Assert.Same(segunda, abas.SelectedTab);
+            }
+        }
+
+        /// <summary>
+        /// On a read-only tab page the masked fields take no typed text nor Delete, and a CPF field
+        /// that must not be blank gives no warning on leaving.
+        /// </summary>
+        [Fact]
+        public void FmTabPage_ReadOnly_CamposComMascaraNaoTomamTextoNemValidam()
+        {
+            FmTabControl abas = new FmTabControl { Size = new Size(300, 120) };
+            FmTabPage aba = new FmTabPage();
+            FmMaskedType cpf = new FmMaskedType { TypeMask = Formato.CPF, ValidarLostFocus = true, PermitirValidacaoBranco = false };
+            FmMaskedTextBox codigo = new FmMaskedTextBox { Mask = "00.000", Text = "12345", Top = 30 };
+            FmCep cep = new FmCep { Text = "13015904", Top = 60 };
+            aba.Controls.AddRange(new Control[] { cpf, codigo, cep });
+            abas.TabPages.Add(aba);
+            TextBox proximo = new TextBox();
+            using (FormHost host = new FormHost(abas, proximo))
+            {
+                host.Answer(DialogResult.OK);
+                aba.ReadOnly = true;
+                host.Type(codigo, "9");
+                Invocar(codigo, "OnKeyDown", new KeyEventArgs(Keys.Delete));
+                host.Type(cep, "1");
+                Invocar(cep, "OnKeyDown", new KeyEventArgs(Keys.Delete));
+                host.Type(cpf, "1");
+                proximo.Focus();
+                FormHost.Pump(150);
+                Assert.Equal(new[] { "12345", "13015904", "" }, new[] { codigo.Value, cep.Value, cpf.Value.Trim() });
+                Assert.Equal(0, host.Dialogs);
             }
         }
     }

@@ -308,13 +308,18 @@ namespace Solsatro.ToolKit
                         {
                             tempFmMonthCalendar.ActiveMonth.Month = DateTime.Now.Month;
                         }
-                        tempFmMonthCalendar.ActiveMonth.Year = DateTime.Now.Year;
                         try
                         {
-                            // A month/year value is marked on the calendar as day 1 of that month
-                            // in the current year.
-                            tempFmMonthCalendar.setarDataMascara(
-                                Convert.ToDateTime("01/" + mskData.Text.Substring(0, 2) + "/" + DateTime.Now.Year));
+                            tempFmMonthCalendar.ActiveMonth.Year = Convert.ToDateTime("01/" + mskData.Text).Year;
+                        }
+                        catch
+                        {
+                            tempFmMonthCalendar.ActiveMonth.Year = DateTime.Now.Year;
+                        }
+                        try
+                        {
+                            // A month/year value is marked on the calendar as day 1 of that month.
+                            tempFmMonthCalendar.setarDataMascara(Convert.ToDateTime("01/" + mskData.Text));
                         }
                         catch
                         {

@@ -265,6 +265,20 @@ namespace Solsatro.ToolKit
                 return base.IsInputKey(keyData);
         }
 
+        // Mono's MaskedTextBox edits the text with a mask set even when read-only: typed keys
+        // through OnKeyPress, Delete through OnKeyDown.
+        protected override void OnKeyPress(KeyPressEventArgs e)
+        {
+            if (ReadOnly) e.Handled = true;
+            else base.OnKeyPress(e);
+        }
+
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            if (ReadOnly && e.KeyCode == Keys.Delete) e.Handled = true;
+            else base.OnKeyDown(e);
+        }
+
         void gotFocus(Object sender, EventArgs e)
         {
             if (focoNoInicio)

@@ -73,6 +73,18 @@ namespace Solsatro.ToolKit
           if (keyData == Keys.Tab) return true; //disable bep sound
              else                  return base.IsInputKey(keyData);
         }
+        // Mono's MaskedTextBox edits the text with a mask set even when read-only: typed keys
+        // through OnKeyPress, Delete through OnKeyDown.
+        protected override void OnKeyPress(KeyPressEventArgs e)
+        {
+            if (ReadOnly) e.Handled = true;
+            else base.OnKeyPress(e);
+        }
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            if (ReadOnly && e.KeyCode == Keys.Delete) e.Handled = true;
+            else base.OnKeyDown(e);
+        }
         private void FmMaskedTextBox_KeyDown(object sender, KeyEventArgs e)
         {
             // Down is suppressed only when the field is editable; on a read-only field it passes
@@ -607,7 +619,7 @@ namespace Solsatro.ToolKit
             {
                 //só retornar para não validar CPF/CNPJ caso propriedade para validar sempre que sair for verdadeira.
                 //ou de o componente estiver com propriedade de read-only = TRUE.
-                if (_ValidarLostFocus && (!this.ReadOnly || this.Enabled))
+                if (_ValidarLostFocus && (!this.ReadOnly && this.Enabled))
                 {//se estiver em uma mascara válida para validar então valida.
                     switch (_TypeMask)
                     {
