@@ -159,7 +159,7 @@ namespace ToolKitExemplo
             if (grade.CurrentRow == null || FmMessageBox.Show(Mensagens.confirmarExclusao(), FmMessageTipo.Confirmacao, FmMessageBotaoPadrao.botao2) != FmMessageBoxResultado.cmdSim)
                 return;
             grade.Rows.Remove(grade.CurrentRow);
-            nav.ValueIndiceCurrent = grade.Rows.Count > 0 ? 0 : -1;
+            nav.ValueIndiceCurrent = grade.CurrentRow != null ? grade.CurrentRow.Index : -1;
             nav.ValueIndiceLast = Math.Max(grade.Rows.Count - 1, 0);
             Estado(STATE.INICIAL);
         }
