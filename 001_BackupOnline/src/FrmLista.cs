@@ -171,8 +171,6 @@ namespace BackupOnline
                 dialogResult = MessageBox.Show("Deseja apagar o backup selecionado?", "Backup Online", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk);
             else
                 dialogResult = MessageBox.Show("Deseja realmente apagar mais de um backup?", "Backup Online", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk);
-            if (!dialogResult.Equals((object)DialogResult.Yes))
-                return;
             Cursor.Current = Cursors.WaitCursor;
             foreach (DataGridViewRow selectedRow in this.dtgrid.SelectedRows)
             {
@@ -256,7 +254,8 @@ namespace BackupOnline
                 }
             }
             Cursor.Current = Cursors.Default;
-            MessageBox.Show("Backup(s) apagado(s) com sucesso.", "Backup Online", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            if (dialogResult.Equals((object)DialogResult.Yes))
+                MessageBox.Show("Backup(s) apagado(s) com sucesso.", "Backup Online", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
         }
 
         private void cmdSeleDir_Click(object sender, EventArgs e)
