@@ -386,6 +386,9 @@ namespace BackupOnline.Tests
         [Fact]
         public void Excluir_BackupNovo_SaiDaListaDoS3EDoUsado()
         {
+            // Answered No: nothing is deleted, and no success is told.
+            Assert.Equal(new[] { "Deseja apagar o backup selecionado?" }, Executar(Lista(4321), DialogResult.No, lista => Excluir(lista, "2024-06-03 19:00")));
+            Assert.Equal(300 * 1024, TamanhoS3(@"4321\401\FOLHA.ZIP") + TamanhoS3(@"4321\401\ESCRITAFISCAL.ZIP"));
             decimal antes = 0, depois = 0;
             List<string> mensagens = Executar(Lista(4321), lista =>
             {
@@ -413,6 +416,7 @@ namespace BackupOnline.Tests
             });
             Assert.Equal("Deseja realmente apagar mais de um backup?", mensagens[0]);
             Assert.Single(mensagens, m => m.StartsWith("Erro 30: Backup não encontrado: "));
+            Assert.DoesNotContain("Backup(s) apagado(s) com sucesso.", mensagens);
         }
 
         [Fact]
@@ -433,6 +437,8 @@ namespace BackupOnline.Tests
             Assert.Equal(new[] { 502, 503 }, LiberarEspaco("PASSA.BIN", 200));
             Assert.Equal(0, TamanhoS3(@"8765\501\ESCRITAFISCAL.ZIP"));
             Assert.Equal(300 * 1024, TamanhoS3(@"8765\502\ESCRITAFISCAL.ZIP"));
+            // 600 KB used and 700 KB more: 276 KB over, which the oldest backup left frees alone.
+            Assert.Equal(new[] { 503 }, LiberarEspaco("EXCEDE.BIN", 700));
         }
 
         [Fact]
@@ -454,15 +460,14 @@ namespace BackupOnline.Tests
         }
 
         [Fact]
-        public void ValidaToken_SoComMaisDe30MinutosPelaHoraDoDia()
+        public void ValidaToken_SoComMaisDe30MinutosAteExpirar()
         {
-            // The rule compares times of day only, so the cases must not cross midnight.
-            if (DateTime.Now.TimeOfDay < TimeSpan.FromMinutes(15) || DateTime.Now.TimeOfDay > new TimeSpan(22, 55, 0))
-                return;
             Assert.True(Util.ValidaToken(DateTime.Now.AddMinutes(60)));
             Assert.False(Util.ValidaToken(DateTime.Now.AddMinutes(30)));
             Assert.False(Util.ValidaToken(DateTime.Now.AddMinutes(-10)));
-            Assert.False(Util.ValidaToken(DateTime.Now.AddDays(1)));
+            // The day counts: valid until tomorrow, expired since yesterday.
+            Assert.True(Util.ValidaToken(DateTime.Now.AddDays(1)));
+            Assert.False(Util.ValidaToken(DateTime.Now.AddHours(-23)));
         }
     }
 }

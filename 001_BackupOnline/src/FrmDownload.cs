@@ -117,12 +117,12 @@ namespace BackupOnline
                     try
                     {
                         FrmDownload.webservice.GravarErro(Program.credenciais, Configs.dtoescritorio.id, this.dtobackup.id, dtoarquivo.id, "Erro: 19 " + dtoS3.erro, Application.ProductVersion);
-                        if (string.IsNullOrEmpty(dtoS3.accesskey))
-                            break;
                     }
                     catch (Exception)
                     {
                     }
+                    if (string.IsNullOrEmpty(dtoS3.accesskey))
+                        break;
                 }
                 string msg;
                 string ParamS3AccessKey = Program.decode_win_asc(dtoS3.accesskey, out msg);
@@ -145,7 +145,7 @@ namespace BackupOnline
                 string erro = "";
                 try
                 {
-                    IAmazonS3 amazonS3 = string.IsNullOrEmpty(SessionToken) ? Util.getAmazonConfiguracao(ParamS3AccessKey, ParamS3SecretKey) : Util.getAmazonConfiguracaoSession(ParamS3AccessKey, ParamS3SecretKey, Program.decode_win_asc(SessionToken, out msg));
+                    using (IAmazonS3 amazonS3 = string.IsNullOrEmpty(SessionToken) ? Util.getAmazonConfiguracao(ParamS3AccessKey, ParamS3SecretKey) : Util.getAmazonConfiguracaoSession(ParamS3AccessKey, ParamS3SecretKey, Program.decode_win_asc(SessionToken, out msg)))
                     using (GetObjectResponse getObjectResponse = amazonS3.GetObject(ParamS3Bucket, S3key))
                     {
                         // S3 gives the MD5 of what it holds as the ETag (quoted, in lower case).

@@ -55,7 +55,11 @@ namespace BackupOnline
 
 		private void Processo_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
 		{
-			// Runs after success or after an exception in DoWork, and the error is not shown.
+			// Runs after success or after an exception in DoWork, whose error is shown first.
+			if (e.Error != null)
+			{
+				MessageBox.Show(e.Error.Message, "Backup Online", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+			}
 			Close();
 		}
 
@@ -110,19 +114,19 @@ namespace BackupOnline
 								dtoBackup.dtoS3 = webservice.CarregarS3SessionToken(Program.credenciais, dtoBackup.dtolinhaorigem.ids3_linha, true, true, dtoBackup.path);
 							}
 							// Logging failures are swallowed. The file loop stops only when no
-							// access key came back.
+							// access key came back, whether or not the logging failed.
 							if (!dtoBackup.dtoS3.erro.Equals(""))
 							{
 								try
 								{
 									webservice.GravarErro(Program.credenciais, Configs.dtoescritorio.id, dtoBackup.id, dtoBackupArquivo.id, "Erro: 19 " + dtoBackup.dtoS3.erro, Application.ProductVersion);
-									if (dtoBackup.dtoS3.accesskey.Equals(""))
-									{
-										break;
-									}
 								}
 								catch (Exception)
 								{
+								}
+								if (dtoBackup.dtoS3.accesskey.Equals(""))
+								{
+									break;
 								}
 							}
 							processo.ReportProgress(2, dtoBackupArquivo.nome);
@@ -142,8 +146,9 @@ namespace BackupOnline
 								}
 							}
 						}
-						// Stops once the freed bytes reach the whole backup size.
-						if (TamanhosArquivos - num <= 0.0)
+						// Stops once the freed bytes bring the used space plus the new backup back
+						// within the limit (the same sum as above).
+						if (Configs.dtoescritorio.usado + (TamanhosArquivos - num) / 1024.0 <= Configs.dtoescritorio.limitebkp)
 						{
 							break;
 						}
@@ -172,8 +177,8 @@ namespace BackupOnline
 							arquivos.Add(text2);
 							FileInfo fileInfo = new FileInfo(text2);
 							processo.ReportProgress(2, fileInfo.Name);
-							// Length throws for a missing file, which ends DoWork and closes the
-							// dialog.
+							// Length throws for a missing file, which ends DoWork: the error is
+							// shown and the dialog closes.
 							TamanhosArquivos += fileInfo.Length;
 							// Adds half a second per listed file, so 20 files wait at least 10
 							// seconds.

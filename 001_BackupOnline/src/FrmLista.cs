@@ -206,12 +206,12 @@ namespace BackupOnline
                                     try
                                     {
                                         FrmLista.webservice.GravarErro(Program.credenciais, Configs.dtoescritorio.id, FrmLista.lstBackup[Convert.ToInt32(selectedRow.Cells[0].Value)].id, dtoarquivo.id, "Erro: 19 " + dtoS3.erro, Application.ProductVersion);
-                                        if (dtoS3.accesskey.Equals(""))
-                                            break;
                                     }
                                     catch (Exception)
                                     {
                                     }
+                                    if (dtoS3.accesskey.Equals(""))
+                                        break;
                                 }
                                 string ParamS3AccessKey = Program.decode_win_asc(dtoS3.accesskey, out msg);
                                 string ParamS3SecretKey = Program.decode_win_asc(dtoS3.secretkey, out msg);

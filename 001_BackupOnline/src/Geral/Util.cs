@@ -32,6 +32,7 @@ namespace BackupOnline.Geral {
             } catch {
                 tamanho = 0;
             }
+            oIAS3Credencias.Dispose();
 
             return tamanho;
         }
@@ -65,6 +66,7 @@ namespace BackupOnline.Geral {
             } else {
                 retorno = false;
             }
+            oIAS3Credencias.Dispose();
 
             return retorno;
         }
@@ -147,7 +149,7 @@ namespace BackupOnline.Geral {
         public static string getNomeUsuario() {
             ManagementObject managementObject = setarWMI();
             string Retorno = string.Empty;
-            bool flagUser = false;
+            bool flagUser = true;
             if (managementObject != null) {
                 try {
                     Retorno = managementObject["UserName"].ToString();
@@ -166,7 +168,7 @@ namespace BackupOnline.Geral {
         public static string getNomeMaquina() {
             ManagementObject managementObject = setarWMI();
             string Retorno = string.Empty;
-            bool flagUser = false;
+            bool flagUser = true;
             if (managementObject != null) {
                 try {
                     Retorno = managementObject["Name"].ToString();
@@ -185,8 +187,9 @@ namespace BackupOnline.Geral {
         private static ManagementObject setarWMI() {
             ManagementObject currentUser = null;
             try {
-                ManagementObjectSearcher searcher = new ManagementObjectSearcher("root\\CIMV2", "Select * from Win32_ComputerSystem");
-                foreach (ManagementObject env in searcher.Get()) {
+                using (ManagementObjectSearcher searcher = new ManagementObjectSearcher("root\\CIMV2", "Select * from Win32_ComputerSystem"))
+                using (ManagementObjectCollection resultado = searcher.Get())
+                foreach (ManagementObject env in resultado) {
                     currentUser = env;
                     break;
                 }
@@ -209,6 +212,9 @@ namespace BackupOnline.Geral {
                 }
             } catch (IOException) {
                 return true;
+            } catch (UnauthorizedAccessException) {
+                // No right to write it (read-only or denied): not in use by another process.
+                return false;
             }
             return false;
         }
@@ -227,8 +233,9 @@ namespace BackupOnline.Geral {
 
         public static bool ValidaToken(DateTime TokenExpiration) {
             try {
-                TimeSpan tokenDateExpiration = TimeSpan.Parse(TokenExpiration.Hour.ToString() + ":" + TokenExpiration.Minute.ToString());
-                TimeSpan tokenDateNow = TimeSpan.Parse(DateTime.Now.Hour.ToString() + ":" + DateTime.Now.Minute.ToString());
+                // The whole date and time count, in UTC, whatever Kind the service's value has.
+                DateTime tokenDateExpiration = TokenExpiration.ToUniversalTime();
+                DateTime tokenDateNow = DateTime.UtcNow;
 
                 TimeSpan diferenca = tokenDateExpiration - tokenDateNow;
 
