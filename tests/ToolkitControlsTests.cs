@@ -1,3 +1,6 @@
+using System;
+using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using Solsatro.ToolKit;
 using Xunit;
@@ -128,6 +131,29 @@ namespace BackupOnline.Tests
                 SendKeys.SendWait("{ENTER}");
                 FormHost.Pump(150);
                 Assert.True(proximo.Focused);
+            }
+        }
+
+        /// <summary>
+        /// The selection made 10 ms after a click or entry, on a background thread, finds the form
+        /// already closed: that thread ends quietly instead of ending the program.
+        /// </summary>
+        [Fact]
+        public void SelecaoAtrasada_FormJaFechado_NaoLanca()
+        {
+            Control[] campos = { new FmMaskedTextBox { Mask = "00.000" }, new FmMaskedType { TypeMask = Formato.CPF },
+                new FmTelefone { TypeMask = FormatoTel.TELEFONE } };
+            string[] metodos = { "executeThread", "executeThreadSelecao", "executeThreadSelecao" };
+            for (int i = 0; i < campos.Length; i++)
+            {
+                Control campo = campos[i];
+                new FormHost(campo).Dispose();
+                MethodInfo selecao = campo.GetType().GetMethod(metodos[i], BindingFlags.Instance | BindingFlags.NonPublic);
+                Exception erro = null;
+                Thread fundo = new Thread(() => erro = Record.Exception(() => selecao.Invoke(campo, null)));
+                fundo.Start();
+                fundo.Join();
+                Assert.True(erro == null, campo.GetType().Name + ": " + erro);
             }
         }
     }

@@ -104,9 +104,15 @@ namespace Solsatro.ToolKit
         private void executeThread()
         {
             System.Threading.Thread.Sleep(10);
-            // Invoke blocks this worker until the UI thread runs the selection, and it needs a
-            // created handle.
-            this.Invoke(new executeCallback(executeSelecao));
+            // Invoke blocks this worker until the UI thread runs the selection. It throws when the
+            // form was closed or the control disposed during the sleep: nothing is left to select.
+            try
+            {
+                this.Invoke(new executeCallback(executeSelecao));
+            }
+            catch (InvalidOperationException)
+            {
+            }
         }
 
 

@@ -424,7 +424,13 @@ namespace Solsatro.ToolKit
             // the selection made afterwards is not overwritten.
             Thread.Sleep(10);
             //executando -> ExecuteCallback
-            this.Invoke(new executeCallbackSelecao(executeSelecao));
+            try
+            {
+                this.Invoke(new executeCallbackSelecao(executeSelecao));
+            }
+            catch (InvalidOperationException)
+            {//o form foi fechado, ou o componente descartado, durante a espera.
+            }
         }
 
         private void executeSelecao()

@@ -446,7 +446,12 @@ namespace Solsatro.ToolKit {
 
         private void executeThreadSelecao() {
             Thread.Sleep(10);
-            this.Invoke(new executeCallbackSelecao(executeSelecao));
+            // Invoke throws when the form was closed or the control disposed during the sleep.
+            try {
+                this.Invoke(new executeCallbackSelecao(executeSelecao));
+            }
+            catch (InvalidOperationException) {
+            }
         }
 
         private void executeSelecao() {
