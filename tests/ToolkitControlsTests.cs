@@ -135,6 +135,42 @@ namespace BackupOnline.Tests
         }
 
         /// <summary>
+        /// A focused field taken out of its form, then losing the focus to another field, has no
+        /// parent to repaint.
+        /// </summary>
+        [Fact]
+        public void CamposComFoco_RetiradosDoForm_PerdemOFocoSemErro()
+        {
+            FmTextCalc calculo = new FmTextCalc();
+            Control[] campos = { new FmMaskedTextBox { Mask = "00.000" }, new FmMaskedType { TypeMask = Formato.CPF },
+                new FmTelefone { TypeMask = FormatoTel.TELEFONE }, new FmTimePicker(), calculo };
+            foreach (Control campo in campos)
+            {
+                Exception erro = null;
+                ThreadExceptionEventHandler anotar = delegate(object s, ThreadExceptionEventArgs e) { erro = e.Exception; };
+                TextBox outro = new TextBox();
+                using (FormHost host = new FormHost(outro, campo))
+                {
+                    (campo == calculo ? calculo.txt : campo).Focus();
+                    FormHost.Pump(50);
+                    host.Form.Controls.Remove(campo);
+                    Application.ThreadException += anotar;
+                    try
+                    {
+                        outro.Focus();
+                        FormHost.Pump(100);
+                    }
+                    finally
+                    {
+                        Application.ThreadException -= anotar;
+                    }
+                }
+                campo.Dispose();
+                Assert.True(erro == null, campo.GetType().Name + ": " + erro);
+            }
+        }
+
+        /// <summary>
         /// The selection made 10 ms after a click or entry, on a background thread, finds the form
         /// already closed: that thread ends quietly instead of ending the program.
         /// </summary>

@@ -256,9 +256,10 @@ namespace Solsatro.ToolKit
 
             GC.Collect();
 
-            // Refreshing the parent repaints the area where the tooltip was shown. This throws if
-            // the control has no parent.
-            this.Parent.Refresh();
+            // Refreshing the parent repaints the area where the tooltip was shown. A control taken
+            // out of its container has no parent to repaint.
+            if (this.Parent != null)
+                this.Parent.Refresh();
         }
 
         protected override Boolean IsInputKey(Keys keyData)

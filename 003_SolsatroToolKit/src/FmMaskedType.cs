@@ -126,10 +126,9 @@ namespace Solsatro.ToolKit
                     Dica.Hide(this);
                 }
             }
-            // Parent is dereferenced without a check, so losing focus after the control has been
-            // removed from its parent throws.
+            // A control removed from its parent has no parent to repaint.
             GC.Collect();
-            this.Parent.Refresh();
+            if (this.Parent != null) this.Parent.Refresh();
         }
         #endregion
 

@@ -306,7 +306,8 @@ namespace Solsatro.ToolKit {
             if (!this.IsDisposed)
                 Dica.Hide(this);
             GC.Collect();
-            this.Parent.Refresh();
+            if (this.Parent != null)
+                this.Parent.Refresh();
         }
         #endregion
 

@@ -347,9 +347,11 @@ namespace Solsatro.ToolKit
                     Dica.Hide(this);
                 }
             }
-            // Parent is refreshed to repaint the area where the tooltip was shown.
+            // Parent is refreshed to repaint the area where the tooltip was shown; a control removed
+            // from its container has none.
             GC.Collect();
-            this.Parent.Refresh();
+            if (this.Parent != null)
+                this.Parent.Refresh();
         }
 
         /// <summary>

@@ -163,10 +163,10 @@ namespace Solsatro.ToolKit
                         Dica.Hide(this);
                     }
                 }
-            // Parent is read with no null check, so losing focus while the control has no parent
-            // throws.
+            // A picker removed from its container has no parent to repaint.
             System.GC.Collect();
-            this.Parent.Refresh();
+            if (this.Parent != null)
+                this.Parent.Refresh();
         }
 
         /// <summary>
