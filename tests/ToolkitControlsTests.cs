@@ -9,6 +9,19 @@ namespace BackupOnline.Tests
 {
     public class ToolkitControlsTests
     {
+        /// <summary>
+        /// Runs the message loop for ms milliseconds. Unlike Application.DoEvents, it hands Tab to
+        /// the form's navigation, as a running program does.
+        /// </summary>
+        private static void Laco(int ms)
+        {
+            ApplicationContext laco = new ApplicationContext();
+            System.Windows.Forms.Timer fim = new System.Windows.Forms.Timer { Interval = ms };
+            fim.Tick += delegate { fim.Dispose(); laco.ExitThread(); };
+            fim.Start();
+            Application.Run(laco);
+        }
+
         [Fact]
         public void FmMaskedType_CpfDigitado_FormataEPassaAoProximo()
         {
@@ -20,6 +33,15 @@ namespace BackupOnline.Tests
                 host.Type(cpf, "52998224725");
                 Assert.Equal("529.982.247-25", cpf.Text);
                 Assert.Equal("52998224725", cpf.Value);
+                Assert.True(proximo.Focused);
+                Assert.Equal(0, host.Dialogs);
+
+                // A value loaded by code, with the focus elsewhere, neither sends a Tab nor validates.
+                cpf.Value = "11144477735";
+                Laco(200);
+                cpf.Value = "12345678900";
+                Laco(300);
+                Assert.Equal("123.456.789-00", cpf.Text);
                 Assert.True(proximo.Focused);
                 Assert.Equal(0, host.Dialogs);
             }
@@ -114,6 +136,12 @@ namespace BackupOnline.Tests
                 FormHost.Pump(100);
                 Assert.Equal(" 11", ddd.Text);
                 Assert.Equal(11, ddd.Value);
+
+                // A number loaded by code, with the focus elsewhere, sends no Tab.
+                telefone.Value = 987654321;
+                Laco(200);
+                Assert.Equal("98765-4321", telefone.Text);
+                Assert.True(proximo.Focused);
             }
         }
 

@@ -692,9 +692,9 @@ namespace Solsatro.ToolKit
             // Typing that empties the field removes the mask unless the change is internal or the
             // mask was set up on enter.
             if (!apenasLeitura && !dentroMasked && Validacao.isEmpty(removerFormatacao(Text.Trim()))) Mask = "";
-            // Reaching qtd digits triggers leave handling with a simulated Tab, which gives the
-            // auto-tab behaviour.
-            if (removerFormatacao(Text).Replace(" ", "").Length == qtd) metodoLeave(true);
+            // Typing the field full (qtd digits) triggers leave handling with a simulated Tab, which
+            // gives the auto-tab behaviour; a value set by code while the field has no focus does not.
+            if (Focused && removerFormatacao(Text).Replace(" ", "").Length == qtd) metodoLeave(true);
         }
 
         void FmMaskedType_Click(object sender, EventArgs e)

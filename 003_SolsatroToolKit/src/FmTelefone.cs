@@ -258,9 +258,9 @@ namespace Solsatro.ToolKit {
             // Outside an editing session, a field with no digits drops its mask so it shows blank
             // rather than the mask literals.
             if (!apenasLeitura && !dentroMasked && Validacao.isEmpty(removerFormatacao(Text.Trim(), true))) Mask = "";
-            // Once the digit count equals qtd, the text is reformatted and a Tab is sent to move
-            // to the next field.
-            if (removerFormatacao(Text, true).Replace(" ", "").Length == qtd) metodoLeave(true);
+            // Once the digit count typed in the field equals qtd, the text is reformatted and a Tab
+            // is sent to move to the next field; a number set by code while it has no focus is not.
+            if (Focused && removerFormatacao(Text, true).Replace(" ", "").Length == qtd) metodoLeave(true);
 
             GC.Collect();
             GC.WaitForPendingFinalizers();
