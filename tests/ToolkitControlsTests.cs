@@ -70,6 +70,14 @@ namespace BackupOnline.Tests
                 FormHost.Pump(150);
                 Assert.Equal(1, host.Dialogs);
                 Assert.True(cep.Focused);
+
+                // Seven digits with a blank between them are no CEP either.
+                cep.Text = "";
+                host.Type(cep, "1234 567");
+                proximo.Focus();
+                FormHost.Pump(150);
+                Assert.Equal(2, host.Dialogs);
+                Assert.True(cep.Focused);
             }
         }
 

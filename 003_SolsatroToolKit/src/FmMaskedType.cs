@@ -639,8 +639,8 @@ namespace Solsatro.ToolKit
                             txtMensagem = DDFmMaskedType.MSG_CNPJ;
                             break;
                         case Formato.CEP:
-                            // Check still contains padding spaces from Value, so a CEP of fewer
-                            // than 8 digits can pass this length test.
+                            // Value keeps the blanks of unfilled positions; only digits count.
+                            check = check.Replace(" ", "");
                             verifica = (check.Length < 8 ? false : true);
                             txtMensagem = DDFmMaskedType.MSG_CEP;
                             break;
