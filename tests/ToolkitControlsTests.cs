@@ -156,9 +156,10 @@ namespace BackupOnline.Tests
         [Fact]
         public void FmMaskedTextBox_EnterPassaAoProximoEValueSemMascara()
         {
-            FmMaskedTextBox codigo = new FmMaskedTextBox { Mask = "00.000" };
+            // AutoEnter set again after the constructor, as a caller may.
+            FmMaskedTextBox codigo = new FmMaskedTextBox { Mask = "00.000", AutoEnter = true };
             FmTextBox proximo = new FmTextBox();
-            using (FormHost host = new FormHost(codigo, proximo))
+            using (FormHost host = new FormHost(codigo, proximo, new FmTextBox()))
             {
                 host.Type(codigo, "12345");
                 Assert.Equal("12.345", codigo.Text);
@@ -166,6 +167,14 @@ namespace BackupOnline.Tests
                 Assert.Equal("12.345", codigo.Text);
                 SendKeys.SendWait("{ENTER}");
                 FormHost.Pump(150);
+                Assert.True(proximo.Focused);
+
+                // Without AutoEnter, Enter stays in the box and Tab goes on to the next field.
+                codigo.AutoEnter = false;
+                host.Type(codigo, "{ENTER}");
+                Assert.True(codigo.Focused);
+                SendKeys.Send("{TAB}");
+                Laco(200);
                 Assert.True(proximo.Focused);
             }
         }

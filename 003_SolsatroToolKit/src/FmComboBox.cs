@@ -168,8 +168,12 @@ namespace Solsatro.ToolKit
             set
             {
                 _AutoEnter = value;
+                // Removed before it is added, so setting true again keeps a single subscription.
                 if (_AutoEnter)
+                {
+                    this.KeyDown -= new KeyEventHandler(simulaTAB.emulaTab);
                     this.KeyDown += new KeyEventHandler(simulaTAB.emulaTab);
+                }
                 else
                     this.KeyDown -= new KeyEventHandler(simulaTAB.emulaTab);
             }

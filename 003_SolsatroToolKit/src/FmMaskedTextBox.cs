@@ -72,12 +72,11 @@ namespace Solsatro.ToolKit
             set
             {
                 _selectAllText = value;
-                // Each true assignment adds one more Enter handler. The constructor already sets
-                // this to true, so a designer setting it to true again makes setSelecao run twice
-                // per entry.
+                // The handler is removed before it is added, so setting true again (the
+                // constructor already did) keeps a single subscription and false removes it.
                 if (_selectAllText)
                 {
-
+                    this.Enter -= new EventHandler(text_Enter);
                     this.Enter += new EventHandler(text_Enter);
 
                 }
@@ -264,10 +263,10 @@ namespace Solsatro.ToolKit
 
         protected override Boolean IsInputKey(Keys keyData)
         {
-            // Treating Tab as an input key sends it to KeyDown instead of letting the form use it
-            // for focus navigation.
+            // With AutoEnter, Tab is an input key, so it reaches KeyDown and emulaTab moves the
+            // focus; without it, the form's own navigation takes Tab.
             if (keyData == Keys.Tab)
-                return true;
+                return AutoEnter;
             else
                 return base.IsInputKey(keyData);
         }
@@ -354,10 +353,13 @@ namespace Solsatro.ToolKit
             set
             {
                 _AutoEnter = value;
-                // Just like SelectAllText, every true assignment subscribes emulaTab again.
-                // Removing it only takes away one of those subscriptions.
+                // Just like SelectAllText, emulaTab is removed before it is added, so it is
+                // subscribed at most once.
                 if (_AutoEnter)
+                {
+                    this.KeyDown -= simulaTAB.emulaTab;
                     this.KeyDown += simulaTAB.emulaTab;
+                }
                 else
                     this.KeyDown -= simulaTAB.emulaTab;
             }

@@ -37,12 +37,13 @@ namespace Solsatro.ToolKit
         {
             get
             { return _AutoEnter; }
-            // Setting the same value twice while true attaches emulaTab twice.
+            // emulaTab is removed before it is added, so setting true again attaches it only once.
             set
             {
                 _AutoEnter = value;
                 if (_AutoEnter)
                 {
+                    this.KeyDown -= new KeyEventHandler(simulaTAB.emulaTab);
                     this.KeyDown += new KeyEventHandler(simulaTAB.emulaTab);
                 }
                 else
