@@ -24,6 +24,8 @@ namespace Solsatro.ToolKit
             // the button has focus.
             tm.Interval = 2000;
             tm.Tick += new EventHandler(tm_Tick);
+            // The timer and the tooltip go with the control.
+            this.Disposed += delegate { tm.Dispose(); Dica.Dispose(); };
             this.GotFocus += delegate { tm.Start(); };
             this.LostFocus += delegate { tm.Stop(); Dica.Hide(this); };
 

@@ -90,6 +90,8 @@ namespace Solsatro.ToolKit
             // its own.
             tempo.Stop();
             tempo.Tick += new EventHandler(tempo_Tick);
+            // The timer, which would tick on after the control is gone, and the tooltip go with it.
+            this.Disposed += delegate { tempo.Dispose(); Dica.Dispose(); };
             
             BackColor = Color.Transparent;
         }

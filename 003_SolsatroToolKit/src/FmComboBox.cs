@@ -45,6 +45,8 @@ namespace Solsatro.ToolKit
             // Subscribed once here. SelectAllText is checked on each Enter, so turning it off
             // later needs no unsubscribe.
             this.Enter += new EventHandler(FmComboBox_Enter);
+            // The tooltip goes with the control.
+            this.Disposed += delegate { Dica.Dispose(); };
             SelectAllText = true;
         }
 

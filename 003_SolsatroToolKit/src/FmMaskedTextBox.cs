@@ -49,6 +49,8 @@ namespace Solsatro.ToolKit
             // separate from ToolTipDelay, which only applies to hover.
             tm.Interval = 5000;
             tm.Tick += new EventHandler(tm_Tick);
+            // The timer and the tooltip go with the control.
+            this.Disposed += delegate { tm.Dispose(); Dica.Dispose(); };
 
         }
 

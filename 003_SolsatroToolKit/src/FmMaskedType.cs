@@ -48,6 +48,8 @@ namespace Solsatro.ToolKit
             tm = new System.Windows.Forms.Timer();
             tm.Interval = 5000;
             tm.Tick += new EventHandler(tm_Tick);
+            // The timer and the tooltip go with the control.
+            this.Disposed += delegate { tm.Dispose(); Dica.Dispose(); };
             if (!runTime)
             {//se estiver em designer
                 selecaoFormatoMascara();

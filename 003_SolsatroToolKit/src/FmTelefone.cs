@@ -69,6 +69,8 @@ namespace Solsatro.ToolKit {
             // the timer keeps ticking until focus is lost.
             tm.Interval = 5000;
             tm.Tick += new EventHandler(tm_Tick);
+            // The timer and the tooltip go with the control.
+            this.Disposed += delegate { tm.Dispose(); Dica.Dispose(); };
             if (!runTime) selecaoFormatoMascara();
             this.Size = new Size(DDFmTelefone.MASK_TELEFONE_SIZE, this.Height);
         }

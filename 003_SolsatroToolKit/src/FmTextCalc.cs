@@ -134,6 +134,8 @@ namespace Solsatro.ToolKit
         private void calculadora_Disposed(object sender, EventArgs e)
         {
             if (calc != null) calc.Dispose();
+            tm.Dispose();
+            Dica.Dispose();
         }
 
         /// <summary>

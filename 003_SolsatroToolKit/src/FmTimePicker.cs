@@ -105,6 +105,8 @@ namespace Solsatro.ToolKit
             // showing again on every tick until focus is lost.
             tm.Interval = 5000;
             tm.Tick += new EventHandler(tm_Tick);
+            // The timer and the tooltip go with the control.
+            this.Disposed += delegate { tm.Dispose(); Dica.Dispose(); };
             this.KeyDown += new KeyEventHandler(FmTimePicker_KeyDown);            
         }
         public override System.Drawing.Color BackColor
