@@ -45,6 +45,8 @@ namespace Solsatro.ToolKit
             // Subscribed once here. SelectAllText is checked on each Enter, so turning it off
             // later needs no unsubscribe.
             this.Enter += new EventHandler(FmComboBox_Enter);
+            // The tooltip goes with the control.
+            this.Disposed += delegate { Dica.Dispose(); };
             SelectAllText = true;
         }
 
@@ -168,8 +170,12 @@ namespace Solsatro.ToolKit
             set
             {
                 _AutoEnter = value;
+                // Removed before it is added, so setting true again keeps a single subscription.
                 if (_AutoEnter)
+                {
+                    this.KeyDown -= new KeyEventHandler(simulaTAB.emulaTab);
                     this.KeyDown += new KeyEventHandler(simulaTAB.emulaTab);
+                }
                 else
                     this.KeyDown -= new KeyEventHandler(simulaTAB.emulaTab);
             }

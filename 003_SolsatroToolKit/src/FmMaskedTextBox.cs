@@ -49,6 +49,8 @@ namespace Solsatro.ToolKit
             // separate from ToolTipDelay, which only applies to hover.
             tm.Interval = 5000;
             tm.Tick += new EventHandler(tm_Tick);
+            // The timer and the tooltip go with the control.
+            this.Disposed += delegate { tm.Dispose(); Dica.Dispose(); };
 
         }
 
@@ -72,12 +74,11 @@ namespace Solsatro.ToolKit
             set
             {
                 _selectAllText = value;
-                // Each true assignment adds one more Enter handler. The constructor already sets
-                // this to true, so a designer setting it to true again makes setSelecao run twice
-                // per entry.
+                // The handler is removed before it is added, so setting true again (the
+                // constructor already did) keeps a single subscription and false removes it.
                 if (_selectAllText)
                 {
-
+                    this.Enter -= new EventHandler(text_Enter);
                     this.Enter += new EventHandler(text_Enter);
 
                 }
@@ -104,9 +105,15 @@ namespace Solsatro.ToolKit
         private void executeThread()
         {
             System.Threading.Thread.Sleep(10);
-            // Invoke blocks this worker until the UI thread runs the selection, and it needs a
-            // created handle.
-            this.Invoke(new executeCallback(executeSelecao));
+            // Invoke blocks this worker until the UI thread runs the selection. It throws when the
+            // form was closed or the control disposed during the sleep: nothing is left to select.
+            try
+            {
+                this.Invoke(new executeCallback(executeSelecao));
+            }
+            catch (InvalidOperationException)
+            {
+            }
         }
 
 
@@ -250,17 +257,18 @@ namespace Solsatro.ToolKit
 
             GC.Collect();
 
-            // Refreshing the parent repaints the area where the tooltip was shown. This throws if
-            // the control has no parent.
-            this.Parent.Refresh();
+            // Refreshing the parent repaints the area where the tooltip was shown. A control taken
+            // out of its container has no parent to repaint.
+            if (this.Parent != null)
+                this.Parent.Refresh();
         }
 
         protected override Boolean IsInputKey(Keys keyData)
         {
-            // Treating Tab as an input key sends it to KeyDown instead of letting the form use it
-            // for focus navigation.
+            // With AutoEnter, Tab is an input key, so it reaches KeyDown and emulaTab moves the
+            // focus; without it, the form's own navigation takes Tab.
             if (keyData == Keys.Tab)
-                return true;
+                return AutoEnter;
             else
                 return base.IsInputKey(keyData);
         }
@@ -347,10 +355,13 @@ namespace Solsatro.ToolKit
             set
             {
                 _AutoEnter = value;
-                // Just like SelectAllText, every true assignment subscribes emulaTab again.
-                // Removing it only takes away one of those subscriptions.
+                // Just like SelectAllText, emulaTab is removed before it is added, so it is
+                // subscribed at most once.
                 if (_AutoEnter)
+                {
+                    this.KeyDown -= simulaTAB.emulaTab;
                     this.KeyDown += simulaTAB.emulaTab;
+                }
                 else
                     this.KeyDown -= simulaTAB.emulaTab;
             }

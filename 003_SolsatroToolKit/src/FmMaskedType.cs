@@ -48,6 +48,8 @@ namespace Solsatro.ToolKit
             tm = new System.Windows.Forms.Timer();
             tm.Interval = 5000;
             tm.Tick += new EventHandler(tm_Tick);
+            // The timer and the tooltip go with the control.
+            this.Disposed += delegate { tm.Dispose(); Dica.Dispose(); };
             if (!runTime)
             {//se estiver em designer
                 selecaoFormatoMascara();
@@ -126,10 +128,9 @@ namespace Solsatro.ToolKit
                     Dica.Hide(this);
                 }
             }
-            // Parent is dereferenced without a check, so losing focus after the control has been
-            // removed from its parent throws.
+            // A control removed from its parent has no parent to repaint.
             GC.Collect();
-            this.Parent.Refresh();
+            if (this.Parent != null) this.Parent.Refresh();
         }
         #endregion
 
@@ -424,7 +425,13 @@ namespace Solsatro.ToolKit
             // the selection made afterwards is not overwritten.
             Thread.Sleep(10);
             //executando -> ExecuteCallback
-            this.Invoke(new executeCallbackSelecao(executeSelecao));
+            try
+            {
+                this.Invoke(new executeCallbackSelecao(executeSelecao));
+            }
+            catch (InvalidOperationException)
+            {//o form foi fechado, ou o componente descartado, durante a espera.
+            }
         }
 
         private void executeSelecao()
@@ -634,8 +641,8 @@ namespace Solsatro.ToolKit
                             txtMensagem = DDFmMaskedType.MSG_CNPJ;
                             break;
                         case Formato.CEP:
-                            // Check still contains padding spaces from Value, so a CEP of fewer
-                            // than 8 digits can pass this length test.
+                            // Value keeps the blanks of unfilled positions; only digits count.
+                            check = check.Replace(" ", "");
                             verifica = (check.Length < 8 ? false : true);
                             txtMensagem = DDFmMaskedType.MSG_CEP;
                             break;
@@ -687,9 +694,9 @@ namespace Solsatro.ToolKit
             // Typing that empties the field removes the mask unless the change is internal or the
             // mask was set up on enter.
             if (!apenasLeitura && !dentroMasked && Validacao.isEmpty(removerFormatacao(Text.Trim()))) Mask = "";
-            // Reaching qtd digits triggers leave handling with a simulated Tab, which gives the
-            // auto-tab behaviour.
-            if (removerFormatacao(Text).Replace(" ", "").Length == qtd) metodoLeave(true);
+            // Typing the field full (qtd digits) triggers leave handling with a simulated Tab, which
+            // gives the auto-tab behaviour; a value set by code while the field has no focus does not.
+            if (Focused && removerFormatacao(Text).Replace(" ", "").Length == qtd) metodoLeave(true);
         }
 
         void FmMaskedType_Click(object sender, EventArgs e)

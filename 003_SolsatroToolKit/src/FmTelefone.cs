@@ -69,6 +69,8 @@ namespace Solsatro.ToolKit {
             // the timer keeps ticking until focus is lost.
             tm.Interval = 5000;
             tm.Tick += new EventHandler(tm_Tick);
+            // The timer and the tooltip go with the control.
+            this.Disposed += delegate { tm.Dispose(); Dica.Dispose(); };
             if (!runTime) selecaoFormatoMascara();
             this.Size = new Size(DDFmTelefone.MASK_TELEFONE_SIZE, this.Height);
         }
@@ -258,9 +260,9 @@ namespace Solsatro.ToolKit {
             // Outside an editing session, a field with no digits drops its mask so it shows blank
             // rather than the mask literals.
             if (!apenasLeitura && !dentroMasked && Validacao.isEmpty(removerFormatacao(Text.Trim(), true))) Mask = "";
-            // Once the digit count equals qtd, the text is reformatted and a Tab is sent to move
-            // to the next field.
-            if (removerFormatacao(Text, true).Replace(" ", "").Length == qtd) metodoLeave(true);
+            // Once the digit count typed in the field equals qtd, the text is reformatted and a Tab
+            // is sent to move to the next field; a number set by code while it has no focus is not.
+            if (Focused && removerFormatacao(Text, true).Replace(" ", "").Length == qtd) metodoLeave(true);
 
             GC.Collect();
             GC.WaitForPendingFinalizers();
@@ -306,7 +308,8 @@ namespace Solsatro.ToolKit {
             if (!this.IsDisposed)
                 Dica.Hide(this);
             GC.Collect();
-            this.Parent.Refresh();
+            if (this.Parent != null)
+                this.Parent.Refresh();
         }
         #endregion
 
@@ -446,7 +449,12 @@ namespace Solsatro.ToolKit {
 
         private void executeThreadSelecao() {
             Thread.Sleep(10);
-            this.Invoke(new executeCallbackSelecao(executeSelecao));
+            // Invoke throws when the form was closed or the control disposed during the sleep.
+            try {
+                this.Invoke(new executeCallbackSelecao(executeSelecao));
+            }
+            catch (InvalidOperationException) {
+            }
         }
 
         private void executeSelecao() {

@@ -37,12 +37,13 @@ namespace Solsatro.ToolKit
         {
             get
             { return _AutoEnter; }
-            // Setting the same value twice while true attaches emulaTab twice.
+            // emulaTab is removed before it is added, so setting true again attaches it only once.
             set
             {
                 _AutoEnter = value;
                 if (_AutoEnter)
                 {
+                    this.KeyDown -= new KeyEventHandler(simulaTAB.emulaTab);
                     this.KeyDown += new KeyEventHandler(simulaTAB.emulaTab);
                 }
                 else
@@ -133,6 +134,8 @@ namespace Solsatro.ToolKit
         private void calculadora_Disposed(object sender, EventArgs e)
         {
             if (calc != null) calc.Dispose();
+            tm.Dispose();
+            Dica.Dispose();
         }
 
         /// <summary>
@@ -347,9 +350,11 @@ namespace Solsatro.ToolKit
                     Dica.Hide(this);
                 }
             }
-            // Parent is refreshed to repaint the area where the tooltip was shown.
+            // Parent is refreshed to repaint the area where the tooltip was shown; a control removed
+            // from its container has none.
             GC.Collect();
-            this.Parent.Refresh();
+            if (this.Parent != null)
+                this.Parent.Refresh();
         }
 
         /// <summary>
