@@ -60,6 +60,54 @@ namespace BackupOnline.Tests
             }
         }
 
+        /// <summary>
+        /// A comma (or point) pressed in an empty field starts the decimals of a zero value.
+        /// </summary>
+        [Fact]
+        public void FmMaskedMoney_VirgulaNoCampoVazio_ComecaOsDecimais()
+        {
+            FmMaskedMoney valor = new FmMaskedMoney { QtdCasas = 6 };
+            TextBox proximo = new TextBox();
+            using (FormHost host = new FormHost(valor, proximo))
+            {
+                Teclas(host, valor, ",", "5");
+                proximo.Focus();
+                FormHost.Pump(200);
+                Assert.Equal("0,50", valor.Text.Trim());
+                Assert.Equal(0.5m, valor.Value);
+            }
+        }
+
+        /// <summary>
+        /// Value and Text written in code: under a culture with a dot for decimals the value keeps
+        /// its decimals, a value with fewer decimals is filled with zeros, and the points and minus
+        /// of a formatted text do not count as integer digits.
+        /// </summary>
+        [Fact]
+        public void FmMaskedMoney_ValorETextoPorCodigo()
+        {
+            FmMaskedMoney valor = new FmMaskedMoney { QtdCasas = 6 };
+            CultureInfo cultura = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
+            try
+            {
+                using (new FormHost(valor))
+                {
+                    valor.Value = 1234.5m;
+                    Assert.Equal("1.234,50", valor.Text.Trim());
+                    Assert.Equal(1234.5m, valor.Value);
+
+                    valor.Text = "-123.456,78";
+                    Assert.Equal("-123.456,78", valor.Text.Trim());
+                    Assert.Equal(-123456.78m, valor.Value);
+                }
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = cultura;
+            }
+        }
+
         [Fact]
         public void FmCalculadora_Operacoes()
         {

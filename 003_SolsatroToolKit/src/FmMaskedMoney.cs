@@ -292,7 +292,8 @@ namespace Solsatro.ToolKit
             set
             {
                 // vindoValue true makes criarMascara_SetText put "R$" into the mask as literals.
-                base.Text = criarMascara_SetText(value.ToString(), true);
+                // Written with ci, so the decimals follow a comma whatever the thread culture.
+                base.Text = criarMascara_SetText(value.ToString(ci), true);
                 if (Currency && !dentroMasked)
                     gerenciarCifrao(Operacao.Adicionar);
             }
@@ -380,9 +381,9 @@ namespace Solsatro.ToolKit
         private int _qtdCasasDecimais;
         private int _qtdCasas;
         /// <summary>
-        /// Static, so every instance shares one caret target. -1 means "do not move the caret".
+        /// Caret target of this field. -1 means "do not move the caret".
         /// </summary>
-        private static int indice;
+        private int indice;
         private CultureInfo ci;
         /// <summary>
         /// Text before the current key. TextChanged compares it position by position to find the
@@ -713,7 +714,10 @@ namespace Solsatro.ToolKit
                 if (aux_text.Length > 1)
                 {
                     // Extra integer digits are cut from the right and extra decimals are dropped,
-                    // not rounded. Example with QtdCasas 3: "12345,678" becomes "123,67".
+                    // not rounded; missing decimals become zeros. Only digits count, so points,
+                    // minus and prefix are taken out first. Example with QtdCasas 3: "12345,678"
+                    // becomes "123,67", and "1,5" becomes "1,50".
+                    aux_text[0] = removerFormatacao(aux_text[0], true);
                     if (aux_text[0].Length > this.QtdCasas)//somente na primeira ordem
                     {
                         aux_text[0] = aux_text[0].Substring(0, this.QtdCasas);
@@ -722,6 +726,7 @@ namespace Solsatro.ToolKit
                     {
                         aux_text[1] = aux_text[1].Substring(0, this.QtdCasasDecimais);
                     }
+                    aux_text[1] = aux_text[1].PadRight(this.QtdCasasDecimais, '0');
                     valor = aux_text[0] + valor_virgula + aux_text[1];
                 }
                 else
@@ -812,9 +817,11 @@ namespace Solsatro.ToolKit
         /// </summary>
         private void ajustarText(Boolean leave, Boolean setText = true)
         {
-            // Assumes the text contains the comma. aux_text[1] is read further down without a
-            // length check.
+            // An empty field (a comma or point pressed in it) has no comma; its decimals are then
+            // taken as blank, so it becomes zero with QtdCasasDecimais zeros.
             String[] aux_text = this.Text.Split(Convert.ToChar(valor_virgula));
+            if (aux_text.Length < 2)
+                aux_text = new String[] { aux_text[0], repetitorString(" ", QtdCasasDecimais) };
             aux_text[0] = gerenciarCifrao(Operacao.Remover, aux_text[0]);
             aux_text[0] = gerenciarSinalNegativo(Operacao.Remover, aux_text[0]);
             if (aux_text[0].Length > 0)
