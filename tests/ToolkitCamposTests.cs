@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Globalization;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -302,8 +303,19 @@ namespace BackupOnline.Tests
                 Assert.Equal(2, abas.TabPages.Count);
                 Assert.Same(terceira, abas.TabPages[1]);
                 segunda.Visible = true;
-                Assert.Same(segunda, abas.TabPages[1]);
+                Assert.Equal(new TabPage[] { primeira, segunda, terceira }, abas.TabPages.Cast<TabPage>());
                 Assert.Same(segunda, abas.SelectedTab);
+
+                // A later page hidden first comes back after the pages left; hiding a hidden page,
+                // or one in no tab control, does nothing.
+                terceira.Visible = false;
+                segunda.Visible = false;
+                segunda.Visible = false;
+                new FmTabPage().Visible = false;
+                terceira.Visible = true;
+                Assert.Equal(new TabPage[] { primeira, terceira }, abas.TabPages.Cast<TabPage>());
+                segunda.Visible = true;
+                Assert.Equal(new TabPage[] { primeira, segunda, terceira }, abas.TabPages.Cast<TabPage>());
             }
         }
 

@@ -228,17 +228,19 @@ namespace Solsatro.ToolKit
                     }
 
                     // tabPai is null until the page has been hidden once, so showing a page that
-                    // was never hidden only sets the flag.
+                    // was never hidden only sets the flag. Pages hidden or removed meanwhile can
+                    // leave fewer pages than its saved index; it then goes last.
                     if (tabPai != null)
                     {
-                        InsertTabPage(this, index);
+                        InsertTabPage(this, Math.Min(index, tabPai.TabCount));
                     }
                 }
                 else
                 {
-                    // Hiding needs the page to be in a parent; its position and parent are saved
-                    // before removal so it can return to the same slot.
-                    if (((FmTabControl)this.Parent).TabPages.Contains(this))
+                    // Hiding a page that is in no parent (already hidden, or never placed) does
+                    // nothing; otherwise its position and parent are saved before removal so it
+                    // can return to the same slot.
+                    if (this.Parent != null && ((FmTabControl)this.Parent).TabPages.Contains(this))
                     {
                         for (int i = 0; i < ((FmTabControl)this.Parent).TabPages.Count; i++)
                         {
@@ -257,8 +259,8 @@ namespace Solsatro.ToolKit
 
         private void InsertTabPage(FmTabPage tabpage, int index)
         {
-            // index may equal TabCount, meaning append at the end. If other pages were removed
-            // while this one was hidden, the saved index can exceed the count and this throws.
+            // index may equal TabCount, meaning append at the end. The Visible setter caps a saved
+            // index at TabCount, since other pages may have been removed while this one was hidden.
             if (index < 0 || index > tabPai.TabCount)
                 throw new ArgumentException("Index out of Range.");
             // tabpage is always this page, so after Add this.Parent is tabPai.
@@ -277,14 +279,17 @@ namespace Solsatro.ToolKit
 
         private void SwapTabPages(FmTabPage tp1, FmTabPage tp2)
         {
-            // Exchanges the two pages' positions through the collection indexer; both must already
-            // be in the collection.
+            // Exchanges the two pages' positions by taking each out and inserting it at the other's
+            // index; both must already be in the collection. (Mono's indexer moves a page that is
+            // already in the collection and drops the one it replaces, so a page was lost.)
             if (!((FmTabControl)this.Parent).TabPages.Contains(tp1) || !((FmTabControl)this.Parent).TabPages.Contains(tp2))
                 throw new ArgumentException("TabPages must be in the TabControls TabPageCollection.");
             int index1 = ((FmTabControl)this.Parent).TabPages.IndexOf(tp1);
             int index2 = ((FmTabControl)this.Parent).TabPages.IndexOf(tp2);
-            tabPai.TabPages[index1] = tp2;
-            tabPai.TabPages[index2] = tp1;
+            tabPai.TabPages.Remove(tp1);
+            tabPai.TabPages.Insert(index2, tp1);
+            tabPai.TabPages.Remove(tp2);
+            tabPai.TabPages.Insert(index1, tp2);
         }
     }
 }
