@@ -11,9 +11,11 @@ namespace BackupOnline.Tests
             Assert.True(Validacao.isCPF("12345678909"));
             Assert.False(Validacao.isCPF("12345678900"));
             Assert.False(Validacao.isCPF("1234567890"));
+            Assert.False(Validacao.isCPF("529.98A.247-25"));
             Assert.True(Validacao.isCNPJ("11.222.333/0001-81"));
             Assert.False(Validacao.isCNPJ("11222333000180"));
             Assert.False(Validacao.isCNPJ("1122233300018"));
+            Assert.False(Validacao.isCNPJ("11.2A2.333/0001-81"));
             Assert.False(Validacao.isCNPJ(null));
         }
 
@@ -43,6 +45,7 @@ namespace BackupOnline.Tests
             Assert.True(Validacao.isHourUnlimited("100:30"));
             Assert.False(Validacao.isHourUnlimited("10:60"));
             Assert.False(Validacao.isHourUnlimited("10:30", true));
+            Assert.False(Validacao.isHourUnlimited("10:30:", true));
         }
 
         [Fact]

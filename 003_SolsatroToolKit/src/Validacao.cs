@@ -154,13 +154,13 @@ public class Validacao
         }
         if (withSeconds)
         {
-            // Fails when there are more than three parts, and t[2] is parsed before its length is
-            // checked.
-            if (Convert.ToInt32(t[2]) > 59)
+            // The length of t[2] is checked before it is parsed, so an empty seconds part
+            // ("12:30:") gives false; parts after the third are not looked at.
+            if (t[2].Length != 2)
             {
                 return false;
             }
-            if (t[2].Length != 2)
+            if (Convert.ToInt32(t[2]) > 59)
             {
                 return false;
             }
@@ -287,8 +287,8 @@ public class Validacao
     public static bool isEmail(string valor)
     {
         if (valor == null) return false;
-        // Not anchored, so a string that merely contains an address also matches.
-        string p1 = @"\w+([-+.']\w+)*@\w+([-.]\w+)*\.\w+([-.]\w+)*";
+        // Anchored, so the whole string must be the address.
+        string p1 = @"^\w+([-+.']\w+)*@\w+([-.]\w+)*\.\w+([-.]\w+)*$";
         Regex r = new Regex(p1);
         if (valor.ToString() != "" || valor != null)
         {
@@ -321,9 +321,8 @@ public class Validacao
 
         cnpj = cnpj.Trim();
         cnpj = cnpj.Replace(".", "").Replace("-", "").Replace("/", "");
-        // A non-digit among the 14 remaining characters makes int.Parse throw instead of returning
-        // false.
-        if (cnpj.Length != 14)
+        // Anything but 14 digits is not a CNPJ.
+        if (cnpj.Length != 14 || !Regex.IsMatch(cnpj, "^[0-9]+$"))
             return false;
         string tempcnpj;
         string result;
@@ -372,9 +371,8 @@ public class Validacao
 
         cpf = cpf.Trim();
         cpf = cpf.Replace(".", "").Replace("-", "");
-        // Only "." and "-" are removed, so any other character left makes the length test or
-        // int.Parse fail.
-        if (cpf.Length != 11)
+        // Only "." and "-" are removed; anything but 11 digits left is not a CPF.
+        if (cpf.Length != 11 || !Regex.IsMatch(cpf, "^[0-9]+$"))
             return false;
         //pegando os 9 primeiros números do cpf para calcular o dígito verificador,
         //e estamos declarando uma string que recebe a parte da cpf para calcular.
