@@ -86,6 +86,21 @@ namespace BackupOnline.Tests
             }
         }
 
+        /// <summary>
+        /// The tray icon is shown and handed back, so the caller can dispose of it.
+        /// </summary>
+        [Fact]
+        public void FmNotifyIcon_Criar_MostraEDevolveOIcone()
+        {
+            ContextMenuStrip menu = new ContextMenuStrip();
+            using (NotifyIcon icone = FmNotifyIcon.criar(menu, "Backup Online", System.Drawing.SystemIcons.Information))
+            {
+                Assert.True(icone.Visible);
+                Assert.Same(menu, icone.ContextMenuStrip);
+                Assert.Equal("Backup Online", icone.Text);
+            }
+        }
+
         [Fact]
         public void FmLabelProcurarCEP_Cancelar_NaoMudaODTO()
         {

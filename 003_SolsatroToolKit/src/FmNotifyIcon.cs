@@ -5,7 +5,8 @@ using System.Windows.Forms;
 namespace Solsatro.ToolKit
 {
     /// <summary>
-    /// Static helper that fills a NotifyIcon's menu, hover text and image in one call.
+    /// Static helper that fills a NotifyIcon's menu, hover text and image in one call, shows it and
+    /// returns it.
     /// </summary>
     public class FmNotifyIcon
     {
@@ -18,7 +19,8 @@ namespace Solsatro.ToolKit
         /// <param name="contextMenuStrip">Objeto MenuStrip que será passado como contexto para o NotifyIcon</param>
         /// <param name="texto">String que será o texto que aparecerá como explicação</param>
         /// <param name="icone">Icone da aplicação</param>
-        public static void criar(ContextMenuStrip contextMenuStrip, String texto, Icon icone)
+        /// <returns>O NotifyIcon já visível, para o chamador escondê-lo e descartá-lo (Dispose) ao terminar</returns>
+        public static NotifyIcon criar(ContextMenuStrip contextMenuStrip, String texto, Icon icone)
         {
             NotifyIcon notifyIcon = new NotifyIcon();
             notifyIcon.ContextMenuStrip = contextMenuStrip;
@@ -26,6 +28,7 @@ namespace Solsatro.ToolKit
             notifyIcon.Text = texto;            
             notifyIcon.Icon = icone;                                 
             notifyIcon.Visible = true;
+            return notifyIcon;
         }
         #endregion
     }
