@@ -123,13 +123,14 @@ namespace Solsatro.ToolKit
 
             string stValor = PegarValorTAG(DDProcurar_CEP.TAG_LOGRADOURO);
 
-            // The street value must contain a space; it is split at the first one. Example: "Rua
-            // das Flores" gives type "Rua" and street "das Flores".
+            // The street value is split at its first space. Example: "Rua das Flores" gives type
+            // "Rua" and street "das Flores". With no space (or no value) the type is empty and the
+            // whole value is the street.
             int iPosicao = stValor.IndexOf(' ');
             int iTamanho = stValor.Trim().Length;
 
-            string stTipoLogradouro = stValor.Substring(0, iPosicao);
-            string stLogradouro = stValor.Substring(iPosicao);
+            string stTipoLogradouro = iPosicao < 0 ? "" : stValor.Substring(0, iPosicao);
+            string stLogradouro = iPosicao < 0 ? stValor : stValor.Substring(iPosicao);
 
             DTOLogradouro.TipoLogradouro = stTipoLogradouro.Trim();
             DTOLogradouro.Logradouro = stLogradouro.Trim();
@@ -139,11 +140,11 @@ namespace Solsatro.ToolKit
 
             stValor = PegarValorTAG(DDProcurar_CEP.TAG_LOCALIDADE);
 
-            // The locality must contain '/'. Example: "Campinas/SP" gives city "Campinas" and UF
-            // "SP".
+            // The locality is split at '/'. Example: "Campinas/SP" gives city "Campinas" and UF
+            // "SP". With no '/' (or no value) the whole value is the city and the UF is empty.
             int iPosicao2 = stValor.IndexOf('/');
-            DTOLogradouro.Cidade = stValor.Substring(0, iPosicao2).Trim();
-            DTOLogradouro.UF = stValor.Substring(iPosicao2 + 1).Trim();
+            DTOLogradouro.Cidade = (iPosicao2 < 0 ? stValor : stValor.Substring(0, iPosicao2)).Trim();
+            DTOLogradouro.UF = iPosicao2 < 0 ? "" : stValor.Substring(iPosicao2 + 1).Trim();
 
             stValor = PegarValorTAG(DDProcurar_CEP.TAG_CEP);
             DTOLogradouro.CEP = stValor.Trim();
