@@ -1,5 +1,6 @@
 namespace Solsatro.ToolKit
 {
+    using System.ComponentModel;
     using System.Windows.Forms;
     using System.Drawing;
 
@@ -87,7 +88,9 @@ namespace Solsatro.ToolKit
         {
             this.DoubleBuffered = true;
 
-            if (DesignMode)
+            // DesignMode is still false in the constructor (no Site yet), so the designer is
+            // told apart by LicenseManager.
+            if (LicenseManager.UsageMode == LicenseUsageMode.Designtime)
             {
                 this.BackColor = Color.White;
                 this.BackgroundImage = Solsatro.ToolKit.Properties.Resources.img96x9632bits;
@@ -104,10 +107,10 @@ namespace Solsatro.ToolKit
 
             if (DesignMode)
             {                
-                SolidBrush brush = new SolidBrush(Color.FromArgb(192, 192, 192));
                 // The grey strip covers the bottom 25 pixels of the 100x100 design size (y 75 to
                 // 100), and the label at y 80 sits inside it.
-                e.Graphics.FillRectangle(brush, new Rectangle(0, 75, 100, 25));
+                using (SolidBrush brush = new SolidBrush(Color.FromArgb(192, 192, 192)))
+                    e.Graphics.FillRectangle(brush, new Rectangle(0, 75, 100, 25));
                 e.Graphics.DrawString("PictureBox", this.Font, Brushes.Black, new Point(0, 80));
             }
         }
