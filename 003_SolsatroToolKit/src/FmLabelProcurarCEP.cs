@@ -69,11 +69,13 @@ namespace Solsatro.ToolKit
         //método utilizado em quem herdar essa classe
         public virtual void ExecutarClick()
         {
-            FRMImportacaoCEP FRM = new FRMImportacaoCEP();
             // The dialog is modal; values are copied into DTOLogradouro only when Copiar Dados
-            // closed it.
-            if (FRM.ShowDialog() == DialogResult.OK)
-                FRM.SetarValoresDTOLogradouro(this.DTOLogradouro);
+            // closed it, and the dialog is disposed of once closed.
+            using (FRMImportacaoCEP FRM = new FRMImportacaoCEP())
+            {
+                if (FRM.ShowDialog() == DialogResult.OK)
+                    FRM.SetarValoresDTOLogradouro(this.DTOLogradouro);
+            }
         }
     }
 }

@@ -99,17 +99,18 @@ namespace Solsatro.ToolKit
 
         /// <summary>
         /// Click always goes through this method, so an override replaces the dialog entirely. The
-        /// dialog is modal and blocks until closed.
+        /// dialog is modal, blocks until closed and is then disposed of.
         /// </summary>
         public virtual void FmPictureHelp_EventoClick()
         {
             // RTF is passed as it stands and may still be null if never assigned.
-            new FRMMessage(RTF)
+            using (FRMMessage mensagem = new FRMMessage(RTF)
                 {
                     in_Size = SizeMessage,
                     in_title = "Informação",
                     Icon = Resources.AjudaIcone
-                }.ShowDialog();
+                })
+                mensagem.ShowDialog();
         }
 
         private void FmPictureHelp_MouseLeave(object sender, EventArgs e)

@@ -39,8 +39,19 @@ namespace Solsatro.ToolKit
                 {
                     cep = _Cep.Substring(0, 5) + "-" + _Cep.Substring(5, 3);
                     CepServiceSoapClient cep_busca = new CepServiceSoapClient();
-                    // Exceptions from the service call are not caught and reach the caller.
-                    ArrayOfString lista = cep_busca.retornarLogradouro(cep);
+                    // Exceptions from the service call reach the caller; the client is closed
+                    // after an answer and aborted after an exception.
+                    ArrayOfString lista;
+                    try
+                    {
+                        lista = cep_busca.retornarLogradouro(cep);
+                        cep_busca.Close();
+                    }
+                    catch
+                    {
+                        cep_busca.Abort();
+                        throw;
+                    }
 
                     if (lista.Count > 0)
                     {

@@ -572,6 +572,9 @@ namespace Solsatro.ToolKit.Funcoes
             MemoryStream msImagem = new MemoryStream();
             imagemRTB.Save(msImagem, ImageFormat.Jpeg);
             iTextSharp.text.Image imagemItext = iTextSharp.text.Image.GetInstance(msImagem.ToArray());
+            // The bitmap and the hidden rich text box are no longer needed once the JPEG is read.
+            imagemRTB.Dispose();
+            rtb.Dispose();
 
             return imagemItext;
         }
