@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Globalization;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -57,6 +58,54 @@ namespace BackupOnline.Tests
                 Assert.Equal(1234.50m, real.Value);
                 Assert.Equal("-9.876,000", negativo.Text.Trim());
                 Assert.Equal(-9876m, negativo.Value);
+            }
+        }
+
+        /// <summary>
+        /// A comma (or point) pressed in an empty field starts the decimals of a zero value.
+        /// </summary>
+        [Fact]
+        public void FmMaskedMoney_VirgulaNoCampoVazio_ComecaOsDecimais()
+        {
+            FmMaskedMoney valor = new FmMaskedMoney { QtdCasas = 6 };
+            TextBox proximo = new TextBox();
+            using (FormHost host = new FormHost(valor, proximo))
+            {
+                Teclas(host, valor, ",", "5");
+                proximo.Focus();
+                FormHost.Pump(200);
+                Assert.Equal("0,50", valor.Text.Trim());
+                Assert.Equal(0.5m, valor.Value);
+            }
+        }
+
+        /// <summary>
+        /// Value and Text written in code: under a culture with a dot for decimals the value keeps
+        /// its decimals, a value with fewer decimals is filled with zeros, and the points and minus
+        /// of a formatted text do not count as integer digits.
+        /// </summary>
+        [Fact]
+        public void FmMaskedMoney_ValorETextoPorCodigo()
+        {
+            FmMaskedMoney valor = new FmMaskedMoney { QtdCasas = 6 };
+            CultureInfo cultura = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
+            try
+            {
+                using (new FormHost(valor))
+                {
+                    valor.Value = 1234.5m;
+                    Assert.Equal("1.234,50", valor.Text.Trim());
+                    Assert.Equal(1234.5m, valor.Value);
+
+                    valor.Text = "-123.456,78";
+                    Assert.Equal("-123.456,78", valor.Text.Trim());
+                    Assert.Equal(-123456.78m, valor.Value);
+                }
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = cultura;
             }
         }
 
@@ -254,8 +303,19 @@ namespace BackupOnline.Tests
                 Assert.Equal(2, abas.TabPages.Count);
                 Assert.Same(terceira, abas.TabPages[1]);
                 segunda.Visible = true;
-                Assert.Same(segunda, abas.TabPages[1]);
+                Assert.Equal(new TabPage[] { primeira, segunda, terceira }, abas.TabPages.Cast<TabPage>());
                 Assert.Same(segunda, abas.SelectedTab);
+
+                // A later page hidden first comes back after the pages left; hiding a hidden page,
+                // or one in no tab control, does nothing.
+                terceira.Visible = false;
+                segunda.Visible = false;
+                segunda.Visible = false;
+                new FmTabPage().Visible = false;
+                terceira.Visible = true;
+                Assert.Equal(new TabPage[] { primeira, terceira }, abas.TabPages.Cast<TabPage>());
+                segunda.Visible = true;
+                Assert.Equal(new TabPage[] { primeira, segunda, terceira }, abas.TabPages.Cast<TabPage>());
             }
         }
 
