@@ -188,7 +188,7 @@ namespace BackupOnline.Tests
         {
             FmTextCalc calculo = new FmTextCalc();
             Control[] campos = { new FmMaskedTextBox { Mask = "00.000" }, new FmMaskedType { TypeMask = Formato.CPF },
-                new FmTelefone { TypeMask = FormatoTel.TELEFONE }, new FmTimePicker(), calculo };
+                new FmTelefone { TypeMask = FormatoTel.TELEFONE }, new FmTimePicker(), calculo, new FmDatePicker() };
             foreach (Control campo in campos)
             {
                 Exception erro = null;

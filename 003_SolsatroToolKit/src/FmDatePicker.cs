@@ -68,6 +68,8 @@ namespace Solsatro.ToolKit
             // The tooltip is shown on focus only after 5000 ms without a key press.
             tm.Interval = 5000;
             tm.Tick += new EventHandler(tm_Tick);
+            // The timer and the tooltip go with the control.
+            this.Disposed += delegate { tm.Dispose(); Dica.Dispose(); };
             KeyDown += new KeyEventHandler(FmDatePicker_KeyDown);
             // Focus changes on either child are raised as the picker's own GotFocus and LostFocus.
             mskData.GotFocus += new EventHandler(mskData_GotFocus);
@@ -536,9 +538,9 @@ namespace Solsatro.ToolKit
                 }
             }
             GC.Collect();
-            // Parent is refreshed here, so this code expects the picker to have a parent when
-            // focus leaves.
-            Parent.Refresh();
+            // Parent is refreshed here; a picker removed from its container has none.
+            if (Parent != null)
+                Parent.Refresh();
         }
 
         protected override bool IsInputKey(Keys keyData)
