@@ -63,7 +63,7 @@ namespace BackupOnline
             this.txtNome.Text = Configs.dtoescritorio.razaosocial;
             // Both values are multiplied by 1024 before formatting. For example, usado 2048 is
             // passed to ConverterBytes as 2097152.
-            this.lblUsado.Text = "Usados: " + Convert.ToString(FrmLista.ConverteMBOld(Convert.ToDecimal(Configs.dtoescritorio.usado) * new decimal(1024))) + "/" + Convert.ToString(FrmLista.ConverteMBOld(Convert.ToDecimal(Configs.dtoescritorio.limitebkp) * new decimal(1024)));
+            this.lblUsado.Text = "Usados: " + Convert.ToString(FrmLista.ConverteMBOld(Convert.ToDecimal(Configs.dtoescritorio.usado) * 1024m)) + "/" + Convert.ToString(FrmLista.ConverteMBOld(Convert.ToDecimal(Configs.dtoescritorio.limitebkp) * 1024m));
             this.lblVersao.Text = Application.ProductVersion;
             try
             {
@@ -83,10 +83,10 @@ namespace BackupOnline
                     // Id holds the index into lstBackup, so the row can find its backup whatever
                     // the display order. Key is the backup's S3 path prefix. The values must
                     // follow the column order set in CriarGrid.
-                    FrmLista.dtBackups.Rows.Add((object)index, (object)FrmLista.lstBackup[index].dtinicio, (object)FrmLista.lstBackup[index].qtdarquivos, (object)FrmLista.ConverteMB(Convert.ToDecimal(FrmLista.lstBackup[index].tamarquivo * 1024L)), (object)str, (object)false, (object)FrmLista.lstBackup[index].path, (object)FrmLista.lstBackup[index].dtolinhaorigem.nome);
+                    FrmLista.dtBackups.Rows.Add(index, FrmLista.lstBackup[index].dtinicio, FrmLista.lstBackup[index].qtdarquivos, FrmLista.ConverteMB(Convert.ToDecimal(FrmLista.lstBackup[index].tamarquivo * 1024L)), str, false, FrmLista.lstBackup[index].path, FrmLista.lstBackup[index].dtolinhaorigem.nome);
                 }
                 for (int index = FrmLista.lstBackupOld.Length - 1; index >= 0; --index)
-                    FrmLista.dtBackups.Rows.Add((object)index, (object)FrmLista.lstBackupOld[index].bkpdtinicio, (object)FrmLista.lstBackupOld[index].bkpqtdarquivos, (object)FrmLista.ConverteMBOld(Convert.ToDecimal(FrmLista.lstBackupOld[index].bkptamtotal * 1024L)), (object)"Sim", (object)true, (object)"");
+                    FrmLista.dtBackups.Rows.Add(index, FrmLista.lstBackupOld[index].bkpdtinicio, FrmLista.lstBackupOld[index].bkpqtdarquivos, FrmLista.ConverteMBOld(Convert.ToDecimal(FrmLista.lstBackupOld[index].bkptamtotal * 1024L)), "Sim", true, "");
                 DataView defaultView = FrmLista.dtBackups.DefaultView;
                 // The grid shows the table's default view, so this sort puts the newest backups
                 // first without reordering the table rows.
@@ -100,7 +100,7 @@ namespace BackupOnline
             }
             catch (Exception ex)
             {
-                int num = (int)MessageBox.Show("Erro 30: " + ex.Message, "");
+                MessageBox.Show("Erro 30: " + ex.Message, "");
             }
         }
 
@@ -117,7 +117,7 @@ namespace BackupOnline
             FrmLista.dtBackups.Columns.Add("Old", typeof(bool));
             FrmLista.dtBackups.Columns.Add("Key", typeof(string));
             FrmLista.dtBackups.Columns.Add("Linha", typeof(string));
-            this.dtgrid.DataSource = (object)FrmLista.dtBackups;
+            this.dtgrid.DataSource = FrmLista.dtBackups;
             // Id, Old and Key are hidden because they are needed only for lookups.
             this.dtgrid.Columns[0].Visible = false;
             this.dtgrid.Columns[1].Width = 180;
@@ -174,12 +174,12 @@ namespace BackupOnline
             Cursor.Current = Cursors.WaitCursor;
             foreach (DataGridViewRow selectedRow in this.dtgrid.SelectedRows)
             {
-                if (dialogResult.Equals((object)DialogResult.Yes))
+                if (dialogResult.Equals(DialogResult.Yes))
                 {
                     string msg = "";
                     // The Old flag decides both which service call is made and which array the Id
                     // indexes.
-                    if (selectedRow.Cells[5].Value.Equals((object)false))
+                    if (selectedRow.Cells[5].Value.Equals(false))
                     {
                         // The service record is deleted first. Its stored files are removed only
                         // when this returns an empty message.
@@ -225,7 +225,7 @@ namespace BackupOnline
                             }
                             // Reloads the office so the used/limit label reflects the freed space.
                             Configs.dtoescritorio = FrmLista.webservice.CarregarEscritorio(Program.credenciais, Configs.dtoescritorio);
-                            this.lblUsado.Text = "Usados: " + Convert.ToString(FrmLista.ConverteMBOld(Convert.ToDecimal(Configs.dtoescritorio.usado) * new decimal(1024))) + "/" + Convert.ToString(FrmLista.ConverteMBOld(Convert.ToDecimal(Configs.dtoescritorio.limitebkp) * new decimal(1024)));
+                            this.lblUsado.Text = "Usados: " + Convert.ToString(FrmLista.ConverteMBOld(Convert.ToDecimal(Configs.dtoescritorio.usado) * 1024m)) + "/" + Convert.ToString(FrmLista.ConverteMBOld(Convert.ToDecimal(Configs.dtoescritorio.limitebkp) * 1024m));
                         }
                     }
                     else
@@ -254,7 +254,7 @@ namespace BackupOnline
                 }
             }
             Cursor.Current = Cursors.Default;
-            if (dialogResult.Equals((object)DialogResult.Yes))
+            if (dialogResult.Equals(DialogResult.Yes))
                 MessageBox.Show("Backup(s) apagado(s) com sucesso.", "Backup Online", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
         }
 
@@ -284,7 +284,7 @@ namespace BackupOnline
             }
             // An old-format row's Id indexes lstBackupOld, not lstBackup, and FrmDownload restores
             // only new backups from S3.
-            else if (this.dtgrid.SelectedRows[0].Cells[5].Value.Equals((object)true))
+            else if (this.dtgrid.SelectedRows[0].Cells[5].Value.Equals(true))
             {
                 MessageBox.Show(BackupOnlineDD.DDUpDownload.MSG_NENHUM_ARQUIVO_ENCONTRADO, "Backup Online", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             }
@@ -294,7 +294,7 @@ namespace BackupOnline
                 FrmLista.lstBackup[Convert.ToInt32(this.dtgrid.SelectedCells[0].Value)].dtoarquivos = FrmLista.webservice.CarregarArquivosBackup(Program.credenciais, FrmLista.lstBackup[Convert.ToInt32(this.dtgrid.SelectedCells[0].Value)].id);
                 new FrmDownload(FrmLista.lstBackup[Convert.ToInt32(this.dtgrid.SelectedCells[0].Value)], this.txtDirBackup.Text)
                 {
-                    Owner = (Form)this
+                    Owner = this
                 }.Show();
                 // This form is hidden rather than closed and is set as FrmDownload's owner.
                 this.Hide();
@@ -343,10 +343,10 @@ namespace BackupOnline
             this.lblTitulo.Size = new System.Drawing.Size(248, 24);
             this.lblTitulo.TabIndex = 22;
             this.lblTitulo.Text = "Backup Online - Listagem";
-            this.groupBox1.Controls.Add((Control)this.txtNome);
-            this.groupBox1.Controls.Add((Control)this.txtCodigo);
-            this.groupBox1.Controls.Add((Control)this.lblNome);
-            this.groupBox1.Controls.Add((Control)this.lblCodigo);
+            this.groupBox1.Controls.Add(this.txtNome);
+            this.groupBox1.Controls.Add(this.txtCodigo);
+            this.groupBox1.Controls.Add(this.lblNome);
+            this.groupBox1.Controls.Add(this.lblCodigo);
             this.groupBox1.FlatStyle = FlatStyle.Flat;
             this.groupBox1.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75f, FontStyle.Bold);
             this.groupBox1.ForeColor = System.Drawing.Color.MidnightBlue;
@@ -479,7 +479,7 @@ namespace BackupOnline
             this.label2.TabIndex = 28;
             this.label2.Text = "Para selecionar mais de um backup segure a tecla \"CTRL\" e clique nos backups desejados.";
             this.panel1.BackColor = System.Drawing.Color.White;
-            this.panel1.Controls.Add((Control)this.pictureBox1);
+            this.panel1.Controls.Add(this.pictureBox1);
             this.panel1.Dock = DockStyle.Top;
             this.panel1.Location = new System.Drawing.Point(0, 0);
             this.panel1.Name = "panel1";
@@ -494,19 +494,19 @@ namespace BackupOnline
             this.AutoScaleDimensions = new SizeF(6f, 13f);
             this.AutoScaleMode = AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(572, 480);
-            this.Controls.Add((Control)this.label2);
-            this.Controls.Add((Control)this.lblVersao);
-            this.Controls.Add((Control)this.lblUsado);
-            this.Controls.Add((Control)this.txtDirBackup);
-            this.Controls.Add((Control)this.label1);
-            this.Controls.Add((Control)this.cmdSeleDir);
-            this.Controls.Add((Control)this.cmdExcluir);
-            this.Controls.Add((Control)this.cmdSair);
-            this.Controls.Add((Control)this.lblTitulo);
-            this.Controls.Add((Control)this.groupBox1);
-            this.Controls.Add((Control)this.dtgrid);
-            this.Controls.Add((Control)this.cmdRetornar);
-            this.Controls.Add((Control)this.panel1);
+            this.Controls.Add(this.label2);
+            this.Controls.Add(this.lblVersao);
+            this.Controls.Add(this.lblUsado);
+            this.Controls.Add(this.txtDirBackup);
+            this.Controls.Add(this.label1);
+            this.Controls.Add(this.cmdSeleDir);
+            this.Controls.Add(this.cmdExcluir);
+            this.Controls.Add(this.cmdSair);
+            this.Controls.Add(this.lblTitulo);
+            this.Controls.Add(this.groupBox1);
+            this.Controls.Add(this.dtgrid);
+            this.Controls.Add(this.cmdRetornar);
+            this.Controls.Add(this.panel1);
             this.FormBorderStyle = FormBorderStyle.FixedSingle;
             this.MaximizeBox = false;
             this.Name = "FrmLista";
