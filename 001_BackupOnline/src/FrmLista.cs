@@ -56,9 +56,8 @@ namespace BackupOnline
             this.BringToFront();
             // Moves the title into the white header panel so it draws over it. From here on its
             // Location is relative to panel1.
-            Label lblTitulo = this.lblTitulo;
-            lblTitulo.Location = new System.Drawing.Point(110, 7);
-            this.panel1.Controls.Add(lblTitulo);
+            this.lblTitulo.Location = new System.Drawing.Point(110, 7);
+            this.panel1.Controls.Add(this.lblTitulo);
             this.txtCodigo.Text = Configs.dtoescritorio.codigo.ToString();
             this.txtNome.Text = Configs.dtoescritorio.razaosocial;
             // Both values are multiplied by 1024 before formatting. For example, usado 2048 is
@@ -79,11 +78,11 @@ namespace BackupOnline
                     MessageBox.Show("Erro 31: " + FrmLista.lstBackupOld[0].erro, "");
                 for (int index = FrmLista.lstBackup.Length - 1; index >= 0; --index)
                 {
-                    string str = FrmLista.lstBackup[index].automatico == "V" ? "Sim" : "Não";
+                    string automatico = FrmLista.lstBackup[index].automatico == "V" ? "Sim" : "Não";
                     // Id holds the index into lstBackup, so the row can find its backup whatever
                     // the display order. Key is the backup's S3 path prefix. The values must
                     // follow the column order set in CriarGrid.
-                    FrmLista.dtBackups.Rows.Add(index, FrmLista.lstBackup[index].dtinicio, FrmLista.lstBackup[index].qtdarquivos, FrmLista.ConverteMB(Convert.ToDecimal(FrmLista.lstBackup[index].tamarquivo * 1024L)), str, false, FrmLista.lstBackup[index].path, FrmLista.lstBackup[index].dtolinhaorigem.nome);
+                    FrmLista.dtBackups.Rows.Add(index, FrmLista.lstBackup[index].dtinicio, FrmLista.lstBackup[index].qtdarquivos, FrmLista.ConverteMB(Convert.ToDecimal(FrmLista.lstBackup[index].tamarquivo * 1024L)), automatico, false, FrmLista.lstBackup[index].path, FrmLista.lstBackup[index].dtolinhaorigem.nome);
                 }
                 for (int index = FrmLista.lstBackupOld.Length - 1; index >= 0; --index)
                     FrmLista.dtBackups.Rows.Add(index, FrmLista.lstBackupOld[index].bkpdtinicio, FrmLista.lstBackupOld[index].bkpqtdarquivos, FrmLista.ConverteMBOld(Convert.ToDecimal(FrmLista.lstBackupOld[index].bkptamtotal * 1024L)), "Sim", true, "");
