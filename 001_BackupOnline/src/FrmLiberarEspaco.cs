@@ -92,16 +92,16 @@ namespace BackupOnline
 			// adds 2048.
 			if (Configs.dtoescritorio.usado + TamanhosArquivos / 1024.0 > Configs.dtoescritorio.limitebkp)
 			{
-				long num = 0L;
+				long bytesLiberados = 0L;
 				foreach (dtoBackup dtoBackup in webservice.CarregarBackups(creden, Configs.dtoescritorio.id).ToList())
 				{
-					string text2;
+					string msg;
 					processo.ReportProgress(3, "Excluindo os Arquivos... Aguarde");
 					processo.ReportProgress(1, "Excluindo o arquivo:");
-					string text = webservice.ApagarBackup(Program.credenciais, dtoBackup.id, Dns.GetHostName(), Environment.UserName, DateTime.Now);
+					string erro = webservice.ApagarBackup(Program.credenciais, dtoBackup.id, Dns.GetHostName(), Environment.UserName, DateTime.Now);
 					// An empty reply means the service deleted the backup. Only then are its files
 					// removed from S3.
-					if (string.IsNullOrEmpty(text))
+					if (string.IsNullOrEmpty(erro))
 					{
 						dtoBackup.dtoarquivos = webservice.CarregarArquivosBackup(Program.credenciais, dtoBackup.id);
 						dtoBackup.dtoS3 = new dtoS3();
@@ -130,25 +130,25 @@ namespace BackupOnline
 								}
 							}
 							processo.ReportProgress(2, dtoBackupArquivo.nome);
-							string access = Program.decode_win_asc(dtoBackup.dtoS3.accesskey, out text2);
-							string text3 = Program.decode_win_asc(dtoBackup.dtoS3.secretkey, out text2);
-							string text4 = Program.decode_win_asc(dtoBackup.dtoS3.bucket, out text2);
+							string accessKey = Program.decode_win_asc(dtoBackup.dtoS3.accesskey, out msg);
+							string secretKey = Program.decode_win_asc(dtoBackup.dtoS3.secretkey, out msg);
+							string bucket = Program.decode_win_asc(dtoBackup.dtoS3.bucket, out msg);
 							string sessionToken = dtoBackup.dtoS3.SessionToken;
-							string text5 = dtoBackup.path + dtoBackupArquivo.nome;
-							if (!string.IsNullOrEmpty(text5))
+							string s3Key = dtoBackup.path + dtoBackupArquivo.nome;
+							if (!string.IsNullOrEmpty(s3Key))
 							{
-								long num2 = Util.RetornarTamanhoArquivoS3(access, text3, text4, text5, sessionToken);
+								long tamanhoArquivo = Util.RetornarTamanhoArquivoS3(accessKey, secretKey, bucket, s3Key, sessionToken);
 								// Size counts only if the file reported a size above zero and its
 								// deletion succeeded.
-								if (num2 > 0L && Util.ExcluirArquivoS3(access, text3, text4, text5, sessionToken, true))
+								if (tamanhoArquivo > 0L && Util.ExcluirArquivoS3(accessKey, secretKey, bucket, s3Key, sessionToken, true))
 								{
-									num += num2;
+									bytesLiberados += tamanhoArquivo;
 								}
 							}
 						}
 						// Stops once the freed bytes bring the used space plus the new backup back
 						// within the limit (the same sum as above).
-						if (Configs.dtoescritorio.usado + (TamanhosArquivos - num) / 1024.0 <= Configs.dtoescritorio.limitebkp)
+						if (Configs.dtoescritorio.usado + (TamanhosArquivos - bytesLiberados) / 1024.0 <= Configs.dtoescritorio.limitebkp)
 						{
 							break;
 						}
@@ -164,18 +164,18 @@ namespace BackupOnline
 			{
 				using (StreamReader streamReader = new StreamReader(ArquivoXML))
 				{
-					string text;
-					while ((text = streamReader.ReadLine()) != null)
+					string linha;
+					while ((linha = streamReader.ReadLine()) != null)
 					{
 						// Upper-casing changes the stored paths too. Each tag must sit on one
 						// line.
-						text = text.ToUpper().Trim();
-						if (text.Contains("<ARQUIVO>"))
+						linha = linha.ToUpper().Trim();
+						if (linha.Contains("<ARQUIVO>"))
 						{
-							string text2 = text.Replace("<ARQUIVO>", "");
-							text2 = text2.Replace("</ARQUIVO>", "");
-							arquivos.Add(text2);
-							FileInfo fileInfo = new FileInfo(text2);
+							string arquivo = linha.Replace("<ARQUIVO>", "");
+							arquivo = arquivo.Replace("</ARQUIVO>", "");
+							arquivos.Add(arquivo);
+							FileInfo fileInfo = new FileInfo(arquivo);
 							processo.ReportProgress(2, fileInfo.Name);
 							// Length throws for a missing file, which ends DoWork: the error is
 							// shown and the dialog closes.
