@@ -15,12 +15,12 @@ namespace BackupOnline.Geral {
     public static class Util {
         public static long RetornarTamanhoArquivoS3(string keyChave, string pwdChave, string bucket, string nomeArquivo, string awsSessionToken) {
             long tamanho = 0;
-            string ExpiraToken = "";
-            string chave = "";
+            string sessionToken = "";
+            string msg = "";
             IAmazonS3 oIAS3Credencias = null;
             if (!string.IsNullOrEmpty(awsSessionToken)) {
-                ExpiraToken = Program.decode_win_asc(awsSessionToken, out chave);
-                oIAS3Credencias = Util.getAmazonConfiguracaoSession(keyChave, pwdChave, ExpiraToken);
+                sessionToken = Program.decode_win_asc(awsSessionToken, out msg);
+                oIAS3Credencias = Util.getAmazonConfiguracaoSession(keyChave, pwdChave, sessionToken);
             } else {
                 oIAS3Credencias = getAmazonConfiguracao(keyChave, pwdChave);
             }
@@ -37,15 +37,15 @@ namespace BackupOnline.Geral {
             return tamanho;
         }
 
-        public static bool ExcluirArquivoS3(string keyChave, string pwdChave, string bucket, string nomeArquivo, string awdSessionToken, bool excluirDiretorioVazio = false) {
+        public static bool ExcluirArquivoS3(string keyChave, string pwdChave, string bucket, string nomeArquivo, string awsSessionToken, bool excluirDiretorioVazio = false) {
             bool retorno = true;
             bool temArquivo = true;
-            string ExpiraToken = "";
-            string chave = "";
+            string sessionToken = "";
+            string msg = "";
             IAmazonS3 oIAS3Credencias = null;
-            if (!string.IsNullOrEmpty(awdSessionToken)) {
-                ExpiraToken = Program.decode_win_asc(awdSessionToken, out chave);
-                oIAS3Credencias = Util.getAmazonConfiguracaoSession(keyChave, pwdChave, ExpiraToken);
+            if (!string.IsNullOrEmpty(awsSessionToken)) {
+                sessionToken = Program.decode_win_asc(awsSessionToken, out msg);
+                oIAS3Credencias = Util.getAmazonConfiguracaoSession(keyChave, pwdChave, sessionToken);
             } else {
                 oIAS3Credencias = getAmazonConfiguracao(keyChave, pwdChave);
             }
