@@ -230,18 +230,18 @@ namespace BackupOnline.Geral
             ds.Tables.Add(TabColsLogsGerados);
             ds.Tables.Add(TabLogsSistemas);
             ds.Tables.Add(TabColsLogsArquivos);
-            DataRelation PesPesEndDataRelation = new DataRelation("crsLogsSistemas_Id",
+            DataRelation LogsSistemasDataRelation = new DataRelation("crsLogsSistemas_Id",
                                                  ds.Tables["crsLogsGerados"].Columns["PK_Padrao"],
                                                  ds.Tables["crsLogsSistemas"].Columns["FKLogGerado"], true);
-            PesPesEndDataRelation.Nested = true;
+            LogsSistemasDataRelation.Nested = true;
 
-            DataRelation PesPesEndDataRelationEne = new DataRelation("crsLogsArquivos_Id",
+            DataRelation LogsArquivosDataRelation = new DataRelation("crsLogsArquivos_Id",
                                                  ds.Tables["crsLogsSistemas"].Columns["PK_Padrao"],
                                                  ds.Tables["crsLogsArquivos"].Columns["FKSistema"], true);
-            PesPesEndDataRelationEne.Nested = true;
+            LogsArquivosDataRelation.Nested = true;
 
-            ds.Relations.Add(PesPesEndDataRelation);
-            ds.Relations.Add(PesPesEndDataRelationEne);
+            ds.Relations.Add(LogsSistemasDataRelation);
+            ds.Relations.Add(LogsArquivosDataRelation);
 
             bool blVerficacao;
             do {
