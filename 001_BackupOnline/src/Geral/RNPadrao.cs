@@ -15,25 +15,25 @@ namespace BackupOnline.Geral {
         }
 
         public void GravarDados(T dtoPadrao) {
-            T dtoSistemaArquivo = lstPadrao.Where(p => p.pk_padrao == dtoPadrao.pk_padrao).FirstOrDefault();
-            if (dtoSistemaArquivo == null) {
+            T dtoLog = lstPadrao.Where(p => p.pk_padrao == dtoPadrao.pk_padrao).FirstOrDefault();
+            if (dtoLog == null) {
                 lstPadrao.Add(dtoPadrao);
             } else {
-                AlimentarPropriedades(dtoPadrao, dtoSistemaArquivo);
+                AlimentarPropriedades(dtoPadrao, dtoLog);
             }
         }
 
         public T CarregarDados(T dtoPadrao) {
-            T dtoSistemaArquivo = lstPadrao.Where(p => p.pk_padrao == dtoPadrao.pk_padrao).FirstOrDefault();
-            if (dtoSistemaArquivo == null || string.IsNullOrEmpty(dtoSistemaArquivo.pk_padrao)) {
-                dtoSistemaArquivo = new T();
-                dtoSistemaArquivo.pk_padrao = Util.gerarPK_Padrao();
-                dtoSistemaArquivo.status = StatusLog.NAOINICIADO;
-                dtoSistemaArquivo.DataHoraInicio = DateTime.Now;
-                dtoSistemaArquivo.logErro = string.Empty;
-                CarregarDadosPadroes(dtoSistemaArquivo);
+            T dtoLog = lstPadrao.Where(p => p.pk_padrao == dtoPadrao.pk_padrao).FirstOrDefault();
+            if (dtoLog == null || string.IsNullOrEmpty(dtoLog.pk_padrao)) {
+                dtoLog = new T();
+                dtoLog.pk_padrao = Util.gerarPK_Padrao();
+                dtoLog.status = StatusLog.NAOINICIADO;
+                dtoLog.DataHoraInicio = DateTime.Now;
+                dtoLog.logErro = string.Empty;
+                CarregarDadosPadroes(dtoLog);
             }
-            return dtoSistemaArquivo;
+            return dtoLog;
         }
 
         public virtual void CarregarDadosPadroes(T dtoLog) {
