@@ -227,21 +227,21 @@ namespace Solsatro.ToolKit
 
         private void buscarInformacaoDicionarioDados()
         {
-            cmdPrimeiro.Text = "Pr&imeiro";
-            cmdPrimeiro.ToolTipText = "Primeiro registro";
-            cmdPrimeiro.Image = Utilitarios.getImageResources("Primeiro16.png");
+            cmdPrimeiro.Text = DDFmNavBar.PRIMEIRO_CAPTION;
+            cmdPrimeiro.ToolTipText = DDFmNavBar.PRIMEIRO_TOOLTIP;
+            cmdPrimeiro.Image = Utilitarios.getImageResources(DDFmNavBar.PRIMEIRO_IMAGE);
 
-            cmdAnterior.Text = "&Anterior";
-            cmdAnterior.ToolTipText = "Registro anterior";
-            cmdAnterior.Image = Utilitarios.getImageResources("Anterior16.png");
+            cmdAnterior.Text = DDFmNavBar.ANTERIOR_CAPTION;
+            cmdAnterior.ToolTipText = DDFmNavBar.ANTERIOR_TOOLTIP;
+            cmdAnterior.Image = Utilitarios.getImageResources(DDFmNavBar.ANTERIOR_IMAGE);
 
-            cmdProximo.Text = "&Próximo";
-            cmdProximo.ToolTipText = "Próximo registro";
-            cmdProximo.Image = Utilitarios.getImageResources("Proximo16.png");
+            cmdProximo.Text = DDFmNavBar.PROXIMO_CAPTION;
+            cmdProximo.ToolTipText = DDFmNavBar.PROXIMO_TOOLTIP;
+            cmdProximo.Image = Utilitarios.getImageResources(DDFmNavBar.PROXIMO_IMAGE);
 
-            cmdUltimo.Text = "&Último";
-            cmdUltimo.ToolTipText = "Último registro";
-            cmdUltimo.Image = Utilitarios.getImageResources("Ultimo16.png");
+            cmdUltimo.Text = DDFmNavBar.ULTIMO_CAPTION;
+            cmdUltimo.ToolTipText = DDFmNavBar.ULTIMO_TOOLTIP;
+            cmdUltimo.Image = Utilitarios.getImageResources(DDFmNavBar.ULTIMO_IMAGE);
         }
 
         /// <summary>
