@@ -295,7 +295,7 @@ namespace Solsatro.ToolKit
                 {
                     localizacao.X = 0;
                 }
-                localizacao.X = localizacao.X;
+                localizacao.X = localizacao.X + espacamentoBotoes;
                 localizacaoBotoes[i] = localizacao;
             }
             reorganizarBotoes(ref localizacaoBotoes);
@@ -544,10 +544,10 @@ namespace Solsatro.ToolKit
         /// </summary>
         private void calcularLarguraMin()
         {
-            int qtdBotoesInvis = qtdBotoesVisible(true);
+            int qtdBotoesVisiveis = qtdBotoesVisible(true);
             larguraMin = 0;
             larguraMin = larguraMin + (espacamentoBotoes);
-            for (int i = qtdBotoesInvis; i > 0; i--)
+            for (int i = qtdBotoesVisiveis; i > 0; i--)
             {
                 larguraMin = larguraMin + (espacamentoBotoes);
                 larguraMin = larguraMin + sizeBotao.X;
