@@ -781,8 +781,8 @@ namespace Solsatro.ToolKit
             // visible buttons, 2 + 4 × 57 = 230.
             larguraMin = 0;
             larguraMin += DDFmButtonBar.ESPACAMENTO_BOTOES;
-            int qtdBotoesMenosVisiveis = this.qtdBotoesVisible(true);
-            for (int x = 0; x < qtdBotoesMenosVisiveis; x++)
+            int qtdBotoesVisiveis = this.qtdBotoesVisible(true);
+            for (int x = 0; x < qtdBotoesVisiveis; x++)
             {
                 larguraMin += DDFmButtonBar.ESPACAMENTO_BOTOES;
                 larguraMin += sizeBotao.X;
