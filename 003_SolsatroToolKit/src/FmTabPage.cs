@@ -219,7 +219,7 @@ namespace Solsatro.ToolKit
                 if (_visible)
                 {
                     // Showing a page that is already in its parent does nothing.
-                    if ((FmTabControl)this.Parent != null)
+                    if (this.Parent != null)
                     {
                         if (((FmTabControl)this.Parent).TabPages.Contains(this))
                         {
