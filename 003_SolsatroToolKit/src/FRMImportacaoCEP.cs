@@ -162,13 +162,13 @@ namespace Solsatro.ToolKit
 
             HtmlDocument document = fmWebBrowser_Correios.Document;
 
-            HtmlElementCollection htmlElementCollection_td = document.GetElementsByTagName("td");
+            HtmlElementCollection htmlElementCollection_td = document.GetElementsByTagName(DDProcurar_CEP.TAG_PROCURAR_TD);
 
             bRetorno = false;
 
             foreach (HtmlElement element in htmlElementCollection_td)
             {
-                HtmlElementCollection htmlElementCollection_font = element.GetElementsByTagName("font");
+                HtmlElementCollection htmlElementCollection_font = element.GetElementsByTagName(DDProcurar_CEP.TAG_PROCURAR_FONT);
                 string stInnetText = element.InnerText;
 
                 if (!bRetorno)
