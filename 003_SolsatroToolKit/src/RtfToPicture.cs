@@ -28,7 +28,7 @@ namespace Solsatro.ToolKit
             rc.top = HundredthInchToTwips(0);
             // 20 twips per pixel fits 72 dpi; the page rectangle below uses the 14.4 factor
             // instead.
-            rc.bottom = (Int32)(b.Height * 20);
+            rc.bottom = b.Height * 20;
             rc.left = HundredthInchToTwips(0);
             rc.right = HundredthInchToTwips(b.Width + 28);
 
