@@ -108,13 +108,11 @@ namespace Solsatro.ToolKit.Funcoes
                     string[] Fonte_separada_Barra = Fonte_separada_pontoVirgula[i].Split('\\');
                     if (Fonte_separada_Barra.Length == 4)
                     {
-                        // The pieces are read by position as \redN, \greenN, \blueN, so the names
-                        // Blue and Green actually hold green and blue; the constructor still gets
-                        // them in RGB order.
+                        // The pieces are read by position as \redN, \greenN, \blueN.
                         int Red = Convert.ToInt32(Fonte_separada_Barra[1].Substring(3, Fonte_separada_Barra[1].Length - 3));
-                        int Blue = Convert.ToInt32(Fonte_separada_Barra[2].Substring(5, Fonte_separada_Barra[2].Length - 5));
-                        int Green = Convert.ToInt32(Fonte_separada_Barra[3].Substring(4, Fonte_separada_Barra[3].Length - 4));
-                        iTextSharp.text.BaseColor cor = new iTextSharp.text.BaseColor(Red, Blue, Green);
+                        int Green = Convert.ToInt32(Fonte_separada_Barra[2].Substring(5, Fonte_separada_Barra[2].Length - 5));
+                        int Blue = Convert.ToInt32(Fonte_separada_Barra[3].Substring(4, Fonte_separada_Barra[3].Length - 4));
+                        iTextSharp.text.BaseColor cor = new iTextSharp.text.BaseColor(Red, Green, Blue);
                         listaTemporaria.Add(cor);
                     }
                 }
