@@ -94,24 +94,24 @@ namespace Solsatro.ToolKit.Funcoes
             listaTemporaria.Add(iTextSharp.text.BaseColor.Black);
             //pegar só o que tem a colortbl 
 
-            int indInicialFont = texto.IndexOf(@"{\colortbl");
-            // The length equals texto.Length - indInicialFont, so this takes everything from the
+            int indInicialCor = texto.IndexOf(@"{\colortbl");
+            // The length equals texto.Length - indInicialCor, so this takes everything from the
             // color table to the end of the header.
-            string novaS = texto.Substring(indInicialFont, (texto.Length - texto.Substring(0, indInicialFont).Length));
+            string novaS = texto.Substring(indInicialCor, (texto.Length - texto.Substring(0, indInicialCor).Length));
 
-            string[] Fonte_separada_pontoVirgula = novaS.Split(';');
-            if (Fonte_separada_pontoVirgula.Length > 1)
+            string[] Cor_separada_pontoVirgula = novaS.Split(';');
+            if (Cor_separada_pontoVirgula.Length > 1)
             {
                 // The last split piece follows the final ';' and holds no color, so it is skipped.
-                for (int i = 1; i < (Fonte_separada_pontoVirgula.Length - 1); i++)
+                for (int i = 1; i < (Cor_separada_pontoVirgula.Length - 1); i++)
                 {
-                    string[] Fonte_separada_Barra = Fonte_separada_pontoVirgula[i].Split('\\');
-                    if (Fonte_separada_Barra.Length == 4)
+                    string[] Cor_separada_Barra = Cor_separada_pontoVirgula[i].Split('\\');
+                    if (Cor_separada_Barra.Length == 4)
                     {
                         // The pieces are read by position as \redN, \greenN, \blueN.
-                        int Red = Convert.ToInt32(Fonte_separada_Barra[1].Substring(3, Fonte_separada_Barra[1].Length - 3));
-                        int Green = Convert.ToInt32(Fonte_separada_Barra[2].Substring(5, Fonte_separada_Barra[2].Length - 5));
-                        int Blue = Convert.ToInt32(Fonte_separada_Barra[3].Substring(4, Fonte_separada_Barra[3].Length - 4));
+                        int Red = Convert.ToInt32(Cor_separada_Barra[1].Substring(3, Cor_separada_Barra[1].Length - 3));
+                        int Green = Convert.ToInt32(Cor_separada_Barra[2].Substring(5, Cor_separada_Barra[2].Length - 5));
+                        int Blue = Convert.ToInt32(Cor_separada_Barra[3].Substring(4, Cor_separada_Barra[3].Length - 4));
                         iTextSharp.text.BaseColor cor = new iTextSharp.text.BaseColor(Red, Green, Blue);
                         listaTemporaria.Add(cor);
                     }
