@@ -372,40 +372,40 @@ namespace Solsatro.ToolKit
         {
             // Stays true until a visible button is found, so only the first match in the checks
             // below sets localizacao. If no button is visible, localizacao stays at (0, 0).
-            bool auxBotaoEncontrado = true;
+            bool auxBotaoNaoEncontrado = true;
             //Localiza o primeiro botão visivel.
             localizacao = new Point();
-            if (this.cmdNovo.Visible && auxBotaoEncontrado)
+            if (this.cmdNovo.Visible && auxBotaoNaoEncontrado)
             {
                 localizacao = this.cmdNovo.Location;
-                auxBotaoEncontrado = false;
+                auxBotaoNaoEncontrado = false;
             }
 
-            if (this.cmdAlterar.Visible && auxBotaoEncontrado)
+            if (this.cmdAlterar.Visible && auxBotaoNaoEncontrado)
             {
                 localizacao = this.cmdAlterar.Location;
-                auxBotaoEncontrado = false;
+                auxBotaoNaoEncontrado = false;
             }
 
-            if (this.cmdExcluir.Visible && auxBotaoEncontrado)
+            if (this.cmdExcluir.Visible && auxBotaoNaoEncontrado)
             {
                 localizacao = this.cmdExcluir.Location;
-                auxBotaoEncontrado = false;
+                auxBotaoNaoEncontrado = false;
             }
 
-            if (this.cmdCancelar.Visible && auxBotaoEncontrado)
+            if (this.cmdCancelar.Visible && auxBotaoNaoEncontrado)
             {
                 localizacao = this.cmdCancelar.Location;
-                auxBotaoEncontrado = false;
+                auxBotaoNaoEncontrado = false;
             }
 
-            if (this.cmdGravar.Visible && auxBotaoEncontrado)
+            if (this.cmdGravar.Visible && auxBotaoNaoEncontrado)
             {
                 localizacao = this.cmdGravar.Location;
-                auxBotaoEncontrado = false;
+                auxBotaoNaoEncontrado = false;
             }
 
-            if (this.cmdSair.Visible && auxBotaoEncontrado)
+            if (this.cmdSair.Visible && auxBotaoNaoEncontrado)
             {
                 localizacao = this.cmdSair.Location;
             }
