@@ -256,28 +256,28 @@ namespace Solsatro.ToolKit
         {
             // Keeps only the first visible button in the order Ecrm, Video, Imprimir, Config. If
             // none is visible the point stays at (0, 0).
-            bool aux = true;
+            bool auxBotaoNaoEncontrado = true;
             localizacao = new System.Drawing.Point();
             Debug.Print("------------------------------------------");
             Debug.Print("Primeiro Botão Visible");
-            if (cmdEcrm.Visible && aux) {
+            if (cmdEcrm.Visible && auxBotaoNaoEncontrado) {
                 localizacao = cmdEcrm.Location;
-                aux = false;
+                auxBotaoNaoEncontrado = false;
             }
-            if (cmdVideo.Visible && aux)
+            if (cmdVideo.Visible && auxBotaoNaoEncontrado)
             {
                 localizacao = cmdVideo.Location;
-                aux = false;
+                auxBotaoNaoEncontrado = false;
             }
-            if (cmdImprimir.Visible && aux)
+            if (cmdImprimir.Visible && auxBotaoNaoEncontrado)
             {
                 localizacao = cmdImprimir.Location;
-                aux = false;
+                auxBotaoNaoEncontrado = false;
             }
-            if (cmdConfig.Visible && aux)
+            if (cmdConfig.Visible && auxBotaoNaoEncontrado)
             {
                 localizacao = cmdConfig.Location;
-                aux = false;
+                auxBotaoNaoEncontrado = false;
             }
            
             localizacaoBotoes[indice] = localizacao;
