@@ -316,8 +316,8 @@ public class Validacao
 
         int[] multip2 = new int[] { 6, 5, 4, 3, 2, 9, 8, 7, 6, 5, 4, 3, 2 };
 
+        int soma = 0;
         int resto = 0;
-        int digito = 0;
 
         cnpj = cnpj.Trim();
         cnpj = cnpj.Replace(".", "").Replace("-", "").Replace("/", "");
@@ -325,35 +325,35 @@ public class Validacao
         if (cnpj.Length != 14 || !Regex.IsMatch(cnpj, "^[0-9]+$"))
             return false;
         string tempcnpj;
-        string result;
+        string digito;
         tempcnpj = cnpj.Substring(0, 12);
         for (int i = 0; i < 12; i++)
-            resto += int.Parse(tempcnpj[i].ToString()) * multip[i];
+            soma += int.Parse(tempcnpj[i].ToString()) * multip[i];
 
         // Check digit rule: remainder below 2 gives 0, else 11 minus remainder; e.g. sum 100 gives
         // 100 % 11 = 1 and digit 0.
-        digito = resto % 11;
-        if (digito < 2)
-            digito = 0;
+        resto = soma % 11;
+        if (resto < 2)
+            resto = 0;
         else
-            digito = 11 - digito;
+            resto = 11 - resto;
 
-        result = digito.ToString();
-        tempcnpj = tempcnpj + result;
+        digito = resto.ToString();
+        tempcnpj = tempcnpj + digito;
 
-        resto = 0;
+        soma = 0;
         for (int i = 0; i < 13; i++)
-            resto += int.Parse(tempcnpj[i].ToString()) * multip2[i];
+            soma += int.Parse(tempcnpj[i].ToString()) * multip2[i];
 
-        digito = resto % 11;
-        if (digito < 2)
-            digito = 0;
+        resto = soma % 11;
+        if (resto < 2)
+            resto = 0;
         else
-            digito = 11 - digito;
+            resto = 11 - resto;
 
-        result = result + digito.ToString();
+        digito = digito + resto.ToString();
         // The two computed digits must match the last two characters.
-        return cnpj.EndsWith(result);
+        return cnpj.EndsWith(digito);
     }
 
     /// <summary>
@@ -381,34 +381,34 @@ public class Validacao
         //nossa variável que recebera a resposta
         string digito;
 
+        int soma = 0;
         int resto = 0;
-        int resultee = 0;
 
         for (int i = 0; i < 9; i++)
-            resto += int.Parse(tempcpf[i].ToString()) * multip[i];
+            soma += int.Parse(tempcpf[i].ToString()) * multip[i];
 
-        resultee = resto % 11;
-        if (resultee < 2)
-            resultee = 0;
+        resto = soma % 11;
+        if (resto < 2)
+            resto = 0;
         else
-            resultee = 11 - resultee;
+            resto = 11 - resto;
 
-        digito = resultee.ToString();
+        digito = resto.ToString();
         tempcpf = tempcpf + digito;
 
-        resto = 0;
+        soma = 0;
         for (int i = 0; i < 10; i++)
-            resto += int.Parse(tempcpf[i].ToString()) * multip2[i];
+            soma += int.Parse(tempcpf[i].ToString()) * multip2[i];
 
         // Second digit uses the first ten digits, including the one just computed, with weights 11
         // down to 2.
-        resultee = resto % 11;
-        if (resultee < 2)
-            resultee = 0;
+        resto = soma % 11;
+        if (resto < 2)
+            resto = 0;
         else
-            resultee = 11 - resultee;
+            resto = 11 - resto;
 
-        digito = digito + resultee.ToString();
+        digito = digito + resto.ToString();
 
         //validando CPF
         return cpf.EndsWith(digito);
