@@ -130,7 +130,7 @@ namespace Solsatro.ToolKit
         /// Matches only the exact types FmTextBox and FmMaskedTextBox; subclasses of them are not
         /// treated as read-only here.
         /// </summary>
-        private bool isObjectReadyOnly(Control c)
+        private bool isObjectReadOnly(Control c)
         {
             if (c.GetType().Equals(typeof(FmTextBox)))
             {
@@ -154,7 +154,7 @@ namespace Solsatro.ToolKit
             Control c = ((Control)sender);
             if (c.Enabled)
             {
-                if (isObjectReadyOnly(c))
+                if (isObjectReadOnly(c))
                 {
                     c.BackColor = Color.FromArgb(255, 240, 240, 240);
                 }
@@ -175,7 +175,7 @@ namespace Solsatro.ToolKit
             c.BackColor = Color.White; // voltou pra cor padrão
             m_lblBorder.Visible = false; // esconde o label da borda
 
-            if (isObjectReadyOnly(c))
+            if (isObjectReadOnly(c))
             {
                 c.BackColor = Color.FromArgb(255, 240, 240, 240);
             }
@@ -194,7 +194,7 @@ namespace Solsatro.ToolKit
             // resized while it has focus.
             m_lblBorder.Anchor = c.Anchor;
 
-            if (isObjectReadyOnly(c))
+            if (isObjectReadOnly(c))
             {
                 c.BackColor = Color.FromArgb(255, 240, 240, 240);
             }
