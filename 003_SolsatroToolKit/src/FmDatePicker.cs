@@ -102,9 +102,9 @@ namespace Solsatro.ToolKit
             // Selection is run from a background thread so that SelectAll happens after the Enter
             // event has finished, rather than inside it. The thread is a background thread, so it
             // never keeps the process alive.
-            var aa = new Thread(executeThread);
-            aa.IsBackground = true;
-            aa.Start();
+            var thrSelecao = new Thread(executeThread);
+            thrSelecao.IsBackground = true;
+            thrSelecao.Start();
         }
 
         public delegate void executeSelectCallback();
