@@ -418,7 +418,7 @@ namespace Solsatro.ToolKit
         private void temp_DayDoubleClick(object sender, DayClickEventArgs e)
         {
             // The chosen day is written in CustomFormat, so it reads back correctly through Value.
-            mskData.Text = Convert.ToDateTime(e.Date).ToString(CustomFormat);
+            mskData.Text = e.Date.ToString(CustomFormat);
             calendario.Close();
         }
 
