@@ -643,7 +643,7 @@ namespace Solsatro.ToolKit
                         case Formato.CEP:
                             // Value keeps the blanks of unfilled positions; only digits count.
                             check = check.Replace(" ", "");
-                            verifica = (check.Length < 8 ? false : true);
+                            verifica = (check.Length < DDFmMaskedType.MASK_CEP_QTD ? false : true);
                             txtMensagem = DDFmMaskedType.MSG_CEP;
                             break;
                     }
