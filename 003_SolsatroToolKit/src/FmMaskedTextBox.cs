@@ -58,7 +58,7 @@ namespace Solsatro.ToolKit
         {
             // Swallows the Enter character so the masked box does not beep or insert anything.
             // Moving to the next field is done on KeyDown by emulaTab.
-            if (e.KeyChar == Convert.ToChar(13))
+            if (e.KeyChar == '\r')
             {
                 e.Handled = true;
             }
