@@ -40,8 +40,7 @@ namespace Solsatro.ToolKit
         /// yields empty quotes, since string concatenation treats null as empty.
         /// </summary>
         public static string campoObrigatorio(string campo) {
-            string stringReturn = "O campo \"" + campo + "\" é obrigatório!";
-            return (stringReturn);
+            return ("O campo \"" + campo + "\" é obrigatório!");
         }
         public static string apenasNumeros(string campo)
         {
