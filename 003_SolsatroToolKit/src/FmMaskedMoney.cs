@@ -1058,8 +1058,7 @@ namespace Solsatro.ToolKit
                             }
                             apenasLeitura = true;
                             Mask = masktemp;
-                            String texto = new String(aux_newText);
-                            Text = texto;
+                            Text = new String(aux_newText);
                             apenasLeitura = false;
                             // Only the first change is handled for each key press.
                             break;
