@@ -418,14 +418,14 @@ namespace Solsatro.ToolKit
                     // Pads the decimal part to two digits using a comma separator: "12," becomes
                     // "12,00" and "12,5" becomes "12,50"; results without a comma or with two or
                     // more decimals are left unchanged.
-                    string[] x = txtResult.Text.Split(new Char[] { ',' });
-                    if (x.Length > 1)
+                    string[] partes = txtResult.Text.Split(new Char[] { ',' });
+                    if (partes.Length > 1)
                     {
-                        if (x[1].Length == 0)
+                        if (partes[1].Length == 0)
                         {
                             txtResult.Text += "00";
                         }
-                        else if (x[1].Length == 1)
+                        else if (partes[1].Length == 1)
                         {
                             txtResult.Text += "0";
                         }
