@@ -11,7 +11,7 @@ namespace Solsatro.ToolKit
     {
         private Timer tempo = new Timer();
 
-        private string[] timer;
+        private string[] partesHorario;
         private int hr;
         private int seg;
         private int min;
@@ -139,10 +139,10 @@ namespace Solsatro.ToolKit
                 }
                 // The start time must have at least three ':'-separated numeric parts; fewer or
                 // non-numeric parts end up in the catch and the timer does not start.
-                timer = Value.Split(new char[] { ':' });
-                hr = Convert.ToInt32(timer[0]);
-                min = Convert.ToInt32(timer[1]);
-                seg = Convert.ToInt32(timer[2]);
+                partesHorario = Value.Split(new char[] { ':' });
+                hr = Convert.ToInt32(partesHorario[0]);
+                min = Convert.ToInt32(partesHorario[1]);
+                seg = Convert.ToInt32(partesHorario[2]);
                 tempo.Start();
             }
             catch (Exception e)
