@@ -55,11 +55,11 @@ namespace Solsatro.ToolKit {
             InsertKeyMode = InsertKeyMode.Overwrite;
             TextAlign = HorizontalAlignment.Right;
 
-            this.GotFocus += new EventHandler(FmMaskedType_GotFocus);
-            this.Enter += new EventHandler(FmMaskedType_Enter);
-            this.Click += new EventHandler(FmMaskedType_Click);
-            this.Leave += new EventHandler(FmMaskedType_Leave);
-            this.TextChanged += new EventHandler(FmMaskedType_TextChanged);
+            this.GotFocus += new EventHandler(FmTelefone_GotFocus);
+            this.Enter += new EventHandler(FmTelefone_Enter);
+            this.Click += new EventHandler(FmTelefone_Click);
+            this.Leave += new EventHandler(FmTelefone_Leave);
+            this.TextChanged += new EventHandler(FmTelefone_TextChanged);
             this.KeyDown += new KeyEventHandler(simulaTAB.emulaTab);
             this.DoubleClick += new EventHandler(FmTelefone_DoubleClick);
             this.SizeChanged += new EventHandler(FmTelefone_SizeChanged);
@@ -252,11 +252,11 @@ namespace Solsatro.ToolKit {
         } 
         #endregion
 
-        private void FmMaskedType_GotFocus(object sender, EventArgs e) {
+        private void FmTelefone_GotFocus(object sender, EventArgs e) {
             this.SelectionStart = 0;
         }
 
-        private void FmMaskedType_TextChanged(object sender, EventArgs e) {
+        private void FmTelefone_TextChanged(object sender, EventArgs e) {
             // Outside an editing session, a field with no digits drops its mask so it shows blank
             // rather than the mask literals.
             if (!apenasLeitura && !dentroMasked && Validacao.isEmpty(removerFormatacao(Text.Trim(), true))) Mask = "";
@@ -269,19 +269,19 @@ namespace Solsatro.ToolKit {
             GC.Collect();
         }
 
-        private void FmMaskedType_Click(object sender, EventArgs e) {
+        private void FmTelefone_Click(object sender, EventArgs e) {
             metodoEnter();
         }
 
-        private void FmMaskedType_Enter(object sender, EventArgs e) {
+        private void FmTelefone_Enter(object sender, EventArgs e) {
             metodoEnter();
         }
 
-        private void FmMaskedType_Leave(object sender, EventArgs e) {
+        private void FmTelefone_Leave(object sender, EventArgs e) {
             metodoLeave();
         }
 
-        private void FmMaskedTextBox_KeyDown(object sender, KeyEventArgs e) {
+        private void FmTelefone_KeyDown(object sender, KeyEventArgs e) {
             if (e.KeyData == Keys.Up || e.KeyData == Keys.Down && !ReadOnly)
                 e.SuppressKeyPress = true;
 
