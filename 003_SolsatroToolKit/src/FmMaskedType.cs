@@ -39,7 +39,7 @@ namespace Solsatro.ToolKit
             this.TextChanged += new EventHandler(FmMaskedType_TextChanged);
             this.DoubleClick += new EventHandler(FmMaskedType_DoubleClick);
             this.SizeChanged += new EventHandler(FmMaskedType_SizeChanged);
-            // KeyDown goes to simulaTAB.emulaTab; the FmMaskedTextBox_KeyDown handler below is
+            // KeyDown goes to simulaTAB.emulaTab; the FmMaskedType_KeyDown handler below is
             // never attached here, so the timer restart and tooltip hide it does do not run on key
             // presses.
             this.KeyDown += simulaTAB.emulaTab;
@@ -87,7 +87,7 @@ namespace Solsatro.ToolKit
             if (ReadOnly && e.KeyCode == Keys.Delete) e.Handled = true;
             else base.OnKeyDown(e);
         }
-        private void FmMaskedTextBox_KeyDown(object sender, KeyEventArgs e)
+        private void FmMaskedType_KeyDown(object sender, KeyEventArgs e)
         {
             // Down is suppressed only when the field is editable; on a read-only field it passes
             // through.
